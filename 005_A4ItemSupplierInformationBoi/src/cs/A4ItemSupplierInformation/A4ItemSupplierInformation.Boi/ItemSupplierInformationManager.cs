@@ -800,8 +800,8 @@ public class ItemSupplierInformationManager : BusinessObjectManager
     private static BaanSqlQuerySpec s_bsq_Show = new BaanSqlQuerySpec 
 
         ("SELECT tdipu001.*" +
-              "             FROM   tdipu01 " +
-              "             WHERE  tdipu010._index1 = {:Item}",
+              "             FROM   tdipu001 " +
+              "             WHERE  tdipu001._index1 = {:Item}",
              "Show",
              null,
              Type.GetType("ItemPurchaseData"));
