@@ -187,6 +187,7 @@ public class SupplyingRelationshipsManager : BusinessObjectManager
 	                 "             FROM   cprpd730\n" + 
 	                 "             WHERE  cprpd730._index1 = {:PlanLevel,:ReceivingCluster,:ReceivingItemGroup,:ReceivingItem,:SequenceNumber}", "Show", layoutDef, System.Type.GetType("SupplyingRelationships"));
 	    paramDef = new BaanSqlQueryParameterSpec[] {
+	        new BaanSqlQueryParameterSpec("PlanLevel", "ui1", "cprpd730.plvl"),
 	        new BaanSqlQueryParameterSpec("ReceivingCluster", "string", "cprpd730.recl"),
 	        new BaanSqlQueryParameterSpec("ReceivingItemGroup", "string", "cprpd730.recg"),
 	        new BaanSqlQueryParameterSpec("ReceivingItem", "string", "cprpd730.repl"),
@@ -431,18 +432,20 @@ public class SupplyingRelationshipsManager : BusinessObjectManager
                                                                         p_PlanLevel.ToString() } );
     }
     
-    public SupplyingRelationships Show(System.String p_ReceivingCluster, System.String p_ReceivingItemGroup, System.String p_ReceivingItem, System.Int16 p_SequenceNumber)
+    public SupplyingRelationships Show(System.Byte p_PlanLevel, System.String p_ReceivingCluster, System.String p_ReceivingItemGroup, System.String p_ReceivingItem, System.Int16 p_SequenceNumber)
     {
         BusinessObject businessObject = baanSqlQueryBusinessObject(s_bsq_Show, new System.String[] {
+                                                                                    p_PlanLevel.ToString(),
                                                                                     p_ReceivingCluster,
                                                                                     p_ReceivingItemGroup,
                                                                                     p_ReceivingItem,
                                                                                     p_SequenceNumber.ToString() } );
         return (businessObject != null) ? new SupplyingRelationships(businessObject) : null;
     }
-    public void addShow(System.String p_ReceivingCluster, System.String p_ReceivingItemGroup, System.String p_ReceivingItem, System.Int16 p_SequenceNumber)
+    public void addShow(System.Byte p_PlanLevel, System.String p_ReceivingCluster, System.String p_ReceivingItemGroup, System.String p_ReceivingItem, System.Int16 p_SequenceNumber)
     {
         this.addBaanSqlQuery(s_bsq_Show, new System.String[] {
+                                                                        p_PlanLevel.ToString(),
                                                                         p_ReceivingCluster,
                                                                         p_ReceivingItemGroup,
                                                                         p_ReceivingItem,
