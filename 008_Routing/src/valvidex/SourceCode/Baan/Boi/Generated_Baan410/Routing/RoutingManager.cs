@@ -110,7 +110,7 @@ public class RoutingManager : BusinessObjectManager
 	private static BusinessObjectManager.BaanSqlQuerySpec s_bsq_ShowItemProductionData =
 		new BusinessObjectManager.BaanSqlQuerySpec(@"SELECT *
             FROM   tiipd001 
-            WHERE  tiipd001._index1 = {:ManufacturedItem}",
+            WHERE  tiipd001._index1 = {:Item}",
 			"ShowItemProductionData",
 			null,
 			Type.GetType("ItemProductionData")
@@ -284,7 +284,7 @@ public class RoutingManager : BusinessObjectManager
 		);
 
 	private static BusinessObjectManager.BaanSqlQuerySpec s_bsq_ShowOperation =
-		new BusinessObjectManager.BaanSqlQuerySpec(@"SELECT * FROM tirou102 WHERE tirou102._index1 = {:ManufacturedItem, :RoutingCode, :Operation, :SequenceNumber}",
+		new BusinessObjectManager.BaanSqlQuerySpec(@"SELECT * FROM tirou102 WHERE tirou102._index1 = {:Item, :RoutingCode, :Operation, :SequenceNumber}",
 			"ShowOperation",
 			null,
 			Type.GetType("RoutingOperations")
@@ -453,7 +453,7 @@ public class RoutingManager : BusinessObjectManager
 		);
 
 	private static BusinessObjectManager.BaanSqlQuerySpec s_bsq_ShowGenericRouting =
-		new BusinessObjectManager.BaanSqlQuerySpec(@"SELECT * FROM tipcf320 WHERE tipcf320._index1 = {:ManufacturedItem, :Operation, :SequenceNumber}",
+		new BusinessObjectManager.BaanSqlQuerySpec(@"SELECT * FROM tipcf320 WHERE tipcf320._index1 = {:Item, :Operation, :SequenceNumber}",
 			"ShowGenericRouting",
 			null,
 			Type.GetType("GenericRouting")
