@@ -51,6 +51,7 @@ namespace OpenWorld.Adapter.Boi
 
         private static readonly Dictionary<string, Table> s_tables = new Dictionary<string, Table>();
         private static readonly string[] s_operators = { "=", "!=", "<>", "<", "<=", ">", ">=" };
+        private static readonly string[] s_clauses = { "SELECT", "FROM", "WHERE", "GROUP", "ORDER", "HINT", "AS" };
 
         public static void clear()
         {
@@ -89,7 +90,7 @@ namespace OpenWorld.Adapter.Boi
                 string[] fields = t.Indexes[t.Indexes.Keys.Min()];
                 rows = sorted(t, fields);
                 if (from != null)
-                    rows = rows.Where(r => compare(r.GetValueOrDefault(fields[0], ""), from) >= 0 && compare(r.GetValueOrDefault(fields[0], ""), to) <= 0);
+                    rows = rows.Where(r => inRange(key(r, fields), new List<string> { from }, new List<string> { to }));
             }
             return rows.Select(r => new Dictionary<string, string>(r)).ToList();
         }
@@ -105,7 +106,7 @@ namespace OpenWorld.Adapter.Boi
             int depth = 0;
             foreach (var t in tokens)
             {
-                if (depth == 0 && t.kind == 'w' && new[] { "SELECT", "FROM", "WHERE", "GROUP", "ORDER", "HINT", "AS" }.Contains(t.text.ToUpperInvariant()))
+                if (depth == 0 && t.kind == 'w' && s_clauses.Contains(t.text.ToUpperInvariant()))
                     clauses[t.text.ToUpperInvariant()] = clause = new List<Token>();
                 else
                     clause.Add(t);
@@ -161,7 +162,7 @@ namespace OpenWorld.Adapter.Boi
             {
                 var low = c.low.Select(t => value(t, row, aliases, parameters)).ToList();
                 var high = c.high.Select(t => value(t, row, aliases, parameters)).ToList();
-                var matches = ordered.Where(r => compare(key(r, fields), low) >= 0 && compare(key(r, fields), high) <= 0);
+                var matches = ordered.Where(r => inRange(key(r, fields), low, high));
                 if (c.refers) matches = matches.Take(1);
                 bool any = false;
                 foreach (var match in matches)
@@ -347,6 +348,11 @@ namespace OpenWorld.Adapter.Boi
         private static IEnumerable<Dictionary<string, string>> sorted(Table table, string[] fields)
         {
             return table.Rows.OrderBy(r => key(r, fields), Comparer<List<string>>.Create(compare));
+        }
+
+        private static bool inRange(List<string> key, List<string> low, List<string> high)
+        {
+            return compare(key, low) >= 0 && compare(key, high) <= 0;
         }
 
         // Field by field; a null component of b matches any value.
