@@ -47,6 +47,10 @@ public class RoutingTests
         BaanServer.defineIndex("tipcf320", 1, "mitm", "opno", "sern");
         BaanServer.insert("tipcf320", "mitm=G1", "opno=20", "sern=1", "cwoc=W2", "pper=100", "tano=6", "indt=2026-01-01T00:00:00", "exdt=2027-01-01T00:00:00");
         BaanServer.insert("tipcf320", "mitm=G1", "opno=10", "sern=1", "cwoc=W1", "pper=50", "tano=5", "indt=2026-01-01T00:00:00", "exdt=2027-01-01T00:00:00");
+        BaanServer.defineIndex("tcemm124", 1, "cono", "dtyp", "dimx");
+        BaanServer.insert("tcemm124", "cono=200", "dtyp=2", "dimx=W1", "grid=EU9");
+        BaanServer.insert("tcemm124", "cono=100", "dtyp=2", "dimx=W1", "grid=EU1");
+        BaanServer.insert("tcemm124", "cono=100", "dtyp=2", "dimx=W2", "grid=EU2");
     }
 
     private static List<RoutingOperations> operations(ItemProductionData item)
@@ -61,7 +65,9 @@ public class RoutingTests
         Assert.Equal("Alternative", manager.Show("I1", "R2", "").getRoutingDescription());
         Assert.Equal("W2", manager.ShowOperation("I1", "R1", "", 20, 1).getWorkCenter());
         Assert.Equal(5.0, manager.ShowItemProductionData("I1", "R1", "", "").getOrderLeadTime());
-        Assert.Equal(100.0, manager.ShowGenericRouting("G1", "", 20, 1).getProductionPercentage());
+        var generic = manager.ShowGenericRouting("G1", "", 20, 1);
+        Assert.Equal(100.0, generic.getProductionPercentage());
+        Assert.Equal(1, generic.getSequenceNumber());
         Assert.Null(manager.ShowOperation("I1", "R1", "", 40, 1));
     }
 
@@ -114,6 +120,7 @@ public class RoutingTests
         Assert.Equal(new[] { "G1", "I1", "I2" }, items.Select(i => i.getItem()));
         Assert.Equal(new[] { 2, 0, 0 }, items.Select(i => i.sizeGenericRouting()));
         Assert.Equal(50.0, items[0].getGenericRoutingAt(0).getProductionPercentage());
+        Assert.Equal("EU1", items[0].getGenericRoutingAt(0).getEnterpriseUnit());
 
         it = manager.ListGenericRoutingByEnterpriseUnitForPlanner("A", "Z", 0, 9, 0, 5, 100, "S1");
         Assert.Equal(new[] { "G1/C1/2", "I1/C1/0", "I2/C2/0" }, Elements.Of(it.hasMoreElements, it.nextElement).Select(i => i.getItem() + "/" + i.getCluster() + "/" + i.sizeGenericRouting()));
@@ -123,6 +130,7 @@ public class RoutingTests
         Assert.Equal(new short[] { 10, 20 }, routings.Select(r => r.getOperation()));
         Assert.Equal(new[] { 1, 1 }, routings.Select(r => r.getSequenceNumber()));
         Assert.Equal(new[] { "Saw", "Weld" }, routings.Select(r => r.getTaskDescription()));
+        Assert.Equal(new[] { "EU1", "EU2" }, routings.Select(r => r.getEnterpriseUnit()));
     }
 
     [Fact]

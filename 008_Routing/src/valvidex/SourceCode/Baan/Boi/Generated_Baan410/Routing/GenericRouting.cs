@@ -195,6 +195,7 @@ public class GenericRouting : BusinessObject
         registerTagName(_TYPE_NAME, TAG_productionPercentage, m_productionPercentage, -1, -1);
         registerTagName(_TYPE_NAME, TAG_plannedProductionTime, m_plannedProductionTime, -1, -1);
         registerTagName(_TYPE_NAME, TAG_sequenceNumber, m_sequenceNumber, -1, -1);
+        registerTagName(_TYPE_NAME, "sern", m_sequenceNumber, -1, -1);
         registerTagName(_TYPE_NAME, TAG_transferBatch100, m_transferBatch100, -1, -1);
         registerTagName(_TYPE_NAME, TAG_transferBatchQuantity, m_transferBatchQuantity, -1, -1);
         registerTagName(_TYPE_NAME, TAG_taskDescription, m_taskDescription, -1, -1);

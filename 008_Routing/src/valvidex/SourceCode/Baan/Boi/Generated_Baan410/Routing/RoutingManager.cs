@@ -166,7 +166,7 @@ public class RoutingManager : BusinessObjectManager
                     tipcf320.mitm, tipcf320.opno, tipcf320.pper, tipcf320.pptm, tipcf320.sern:seqn, 
                     tipcf320.tlyn, tipcf320.trls, tirou003.dsca:taskdescription, 
                     tirou001.tuni:timeunit, tirou001.wttm:transferdelay, tcemm124.grid:grid
-            FROM tipcf320, tirou003, tirou001
+            FROM tipcf320, tirou003, tirou001, tcemm124
             WHERE tipcf320._index1 = {:Item} AND
                   tipcf320.indt != tipcf320.exdt AND
                   tipcf320.cwoc REFERS TO tirou001 UNREF SKIP AND
