@@ -51,8 +51,14 @@ public class ProductionOrdersTests
     [Fact]
     public void EachListedOrderCarriesItsOperationsMaterialsAndLinkedLines()
     {
+        BaanServer.insert("tisfc001", "pdno=PO4", "mitm=I1", "osta=3", "opro=R1", "qrdr=5", "qdlv=0", "cwar=WH9", "plid=PL1");
+        BaanServer.insert("whinp100", "koor=1", "orno=PO4", "kotr=1", "pono=0", "seqn=0", "sern=0", "qana=5");
+        BaanServer.defineIndex("tcemm112", 1, "loco", "waid");
+        BaanServer.insert("tcemm112", "loco=100", "waid=WH1", "dicl=C1", "grid=EU1");
+        BaanServer.insert("tcemm112", "loco=100", "waid=WH2", "dicl=C2", "grid=EU2");
+        BaanServer.insert("tcemm112", "loco=200", "waid=WH9", "dicl=C1", "grid=EU9");
         var manager = new ProductionOrdersManager();
-        var it = manager.ListForPlanner("PO1", "PO3", 0, 9, 100);
+        var it = manager.ListForPlanner("PO1", "PO4", 0, 9, 100);
         var orders = Elements.Of(it.hasMoreElements, it.nextElement);
         Assert.Equal(new[] { "PO1", "PO2" }, orders.Select(o => o.getProductionOrder()));
         Assert.Equal(new[] { 80.0, 50.0 }, orders.Select(o => o.getAnticipatedQuantity()));

@@ -141,7 +141,7 @@ namespace OpenWorld.Adapter.Boi
                 pending.RemoveAt(i);
                 i = -1;
             }
-            return rows.Select(r => select(clauses["SELECT"], r, main, aliases, parameters)).ToList();
+            return rows.Select(r => select(clauses["SELECT"], r, main, aliases)).ToList();
         }
 
         private static List<Dictionary<string, Dictionary<string, string>>> apply(Condition c, List<Dictionary<string, Dictionary<string, string>>> rows,
@@ -177,7 +177,7 @@ namespace OpenWorld.Adapter.Boi
         }
 
         private static Row select(List<Token> items, Dictionary<string, Dictionary<string, string>> tables, string main,
-            Dictionary<string, string> aliases, Dictionary<string, string> parameters)
+            Dictionary<string, string> aliases)
         {
             var row = new Row { tables = tables };
             foreach (var item in split(items, ","))
@@ -189,7 +189,7 @@ namespace OpenWorld.Adapter.Boi
                     foreach (var column in whole) row.tags[column.Key] = column.Value;
                 else if (aliasOf(item[0], aliases) != null && (item.Count == 1 || item.Count == 2 && item[1].kind == 'a'))
                 {
-                    string v = value(item[0], tables, aliases, parameters);
+                    string v = row.column(text);
                     if (v != null) row.tags[item.Count == 2 ? item[1].text : text.Substring(text.IndexOf('.') + 1)] = v;
                 }
             }
@@ -305,7 +305,7 @@ namespace OpenWorld.Adapter.Boi
             return t.kind == 'w' && dot > 0 && aliases.ContainsKey(t.text.Substring(0, dot)) ? t.text.Substring(0, dot) : null;
         }
 
-        // An operand's value in the row built so far; null where it matches any value.
+        // An operand's value in the row built so far: empty for a field of a table that UNREF CLEAR cleared; null where it matches any value.
         private static string value(Token t, Dictionary<string, Dictionary<string, string>> row, Dictionary<string, string> aliases, Dictionary<string, string> parameters)
         {
             if (t.kind == 'l') return t.text;
@@ -313,8 +313,8 @@ namespace OpenWorld.Adapter.Boi
             if (t.kind != 'w') return null;
             if (double.TryParse(t.text, NumberStyles.Float, CultureInfo.InvariantCulture, out _)) return t.text;
             string alias = aliasOf(t, aliases);
-            return alias != null && row.TryGetValue(alias, out var r) && r != null
-                && r.TryGetValue(t.text.Substring(alias.Length + 1), out var v) ? v : null;
+            if (alias == null || !row.TryGetValue(alias, out var r)) return null;
+            return r == null ? "" : r.TryGetValue(t.text.Substring(alias.Length + 1), out var v) ? v : null;
         }
 
         private static int nesting(Token t)
