@@ -25,9 +25,9 @@ public class SupplyingRelationshipsTests
         BaanServer.insert("cprpd100", "item=I1", "clus=C9", "plni=P19", "cwar=WH9");
         BaanServer.insert("cprpd100", "item=I2", "clus=C9", "plni=P29", "cwar=WH9");
         BaanServer.insert("cprpd100", "item=I5", "clus=C9", "plni=P59", "cwar=WH9");
-        BaanServer.insert("cprpd710", "clus=C1", "item=I1", "supp=60", "soal=1");
-        BaanServer.insert("cprpd710", "clus=C1", "item=", "supp=40", "soal=2");
-        BaanServer.insert("cprpd710", "clus=C2", "item=I2", "supp=100", "soal=1");
+        BaanServer.insert("cprpd705", "scen=SC1", "scst=ST1", "effd=2026-01-01T00:00:00", "expd=0");
+        BaanServer.insert("cprpd710", "scst=ST1", "clus=C1", "item=", "supp=60", "soal=1");
+        BaanServer.insert("cprpd710", "scst=ST1", "clus=C2", "item=I2", "supp=100", "soal=1");
     }
 
     [Fact]
@@ -66,17 +66,18 @@ public class SupplyingRelationshipsTests
         var manager = new SupplyingRelationshipsManager();
         var it = manager.ListWithSourcingStrategyForPlanner(1, 1, "C1", "C2", "", "ZZ", "", "ZZ", 0, 99, 0, 9, "SC1", s_today, 100);
         var items = Elements.Of(it.hasMoreElements, it.nextElement);
-        Assert.Equal(new[] { 2, 1 }, items.Select(r => r.sizeDistributionSourcingStrategy()));
+        Assert.Equal(new[] { 1, 1 }, items.Select(r => r.sizeDistributionSourcingStrategy()));
         Assert.Equal(60.0, items[0].getDistributionSourcingStrategyAt(0).getPercentage());
-        Assert.Equal("I1", items[0].getDistributionSourcingStrategyAt(0).getReceivingItem());
-        Assert.Equal(40.0, items[0].getDistributionSourcingStrategyAt(1).getPercentage());
+        Assert.Equal("", items[0].getDistributionSourcingStrategyAt(0).getReceivingItem());
+        Assert.Equal(100.0, items[1].getDistributionSourcingStrategyAt(0).getPercentage());
         Assert.Equal("I2", items[1].getDistributionSourcingStrategyAt(0).getReceivingItem());
 
         it = manager.ListByClusterWithSourcingStrategyForPlanner(1, 1, "C1", "C1", "", "", "", "", 0, 99, 0, 9, "SC1", s_today, 100);
         var clusters = Elements.Of(it.hasMoreElements, it.nextElement);
         Assert.Equal(new[] { "I1", "I5" }, clusters.Select(r => r.getReceivingItemCluster()));
-        Assert.Equal(new[] { 2, 2 }, clusters.Select(r => r.sizeDistributionSourcingStrategy()));
-        Assert.Equal((byte)2, clusters[1].getDistributionSourcingStrategyAt(1).getSourcingAllocation());
+        Assert.Equal(new[] { 1, 1 }, clusters.Select(r => r.sizeDistributionSourcingStrategy()));
+        Assert.Equal(60.0, clusters[1].getDistributionSourcingStrategyAt(0).getPercentage());
+        Assert.Equal((byte)1, clusters[1].getDistributionSourcingStrategyAt(0).getSourcingAllocation());
     }
 
     [Fact]
