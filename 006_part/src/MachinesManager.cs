@@ -34,7 +34,7 @@ public class MachinesManager : BusinessObjectManager
     }
     static private BaanSqlQuerySpec s_bsq_show =
         new BaanSqlQuerySpec(
-            "SELECT tirou002.mcno,tirou002.dsca,             FROM    tirou002, tirou001               WHERE   tirou002._index1 = {:machine} and                       tirou002.cwoc refers to tirou001  unref clear", 
+            "SELECT tirou002.mcno,tirou002.dsca              FROM    tirou002, tirou001               WHERE   tirou002._index1 = {:machine} and                       tirou002.cwoc refers to tirou001  unref clear", 
             "show", null, Type.GetType("Machines"));
     static private BaanSqlQuerySpec s_bsq_ListForScheduler =
         new BaanSqlQuerySpec(

@@ -182,7 +182,7 @@ namespace OpenWorld.Adapter.Boi
             var row = new Row { tables = tables };
             foreach (var item in split(items, ","))
             {
-                if (item.Count == 0) continue;
+                if (item.Count == 0) throw new ArgumentException("The SELECT list has an empty item.");
                 string text = item[0].text;
                 string all = item.Count == 1 && text == "*" ? main : text.EndsWith(".*") ? text.Substring(0, text.Length - 2) : null;
                 if (all != null && tables.TryGetValue(all, out var whole) && whole != null)
