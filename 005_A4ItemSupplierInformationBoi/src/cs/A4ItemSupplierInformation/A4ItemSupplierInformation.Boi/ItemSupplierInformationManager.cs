@@ -604,11 +604,11 @@ public class ItemSupplierInformationManager : BusinessObjectManager
               "                     (EXISTS (SELECT tipcs030.cprj" +
               "                              FROM tipcs030" +
               "                              WHERE tipcs030._index1 = {tcibd001.cprj} AND" +
-              "                                    (tipcs030.psts IN (tcpsts.active, tcpsts.simulation)) OR  " +
+              "                                    (tipcs030.psts IN (tcpsts.active, tcpsts.simulation))) OR  " +
               "                      EXISTS (SELECT tppdm600.cprj" +
               "                              FROM tppdm600" +
               "                              WHERE tppdm600._index1 = {tcibd001.cprj} AND" +
-              "                                    tppdm600.psts = tppdm.psts.construction)))))" +
+              "                                    tppdm600.psts = tppdm.psts.construction))))" +
               "             HINT ARRAY FETCHING AND" +
               "                  ARRAY SIZE 100 AND" +
               "                  BUFFER 100 ROWS",
@@ -781,11 +781,11 @@ public class ItemSupplierInformationManager : BusinessObjectManager
               "                     (EXISTS (SELECT tipcs030.cprj" +
               "                              FROM tipcs030" +
               "                              WHERE tipcs030._index1 = {tcibd001.cprj} AND" +
-              "                                    (tipcs030.psts IN (tcpsts.active, tcpsts.simulation)) OR  " +
+              "                                    (tipcs030.psts IN (tcpsts.active, tcpsts.simulation))) OR  " +
               "                      EXISTS (SELECT tppdm600.cprj" +
               "                              FROM tppdm600" +
               "                              WHERE tppdm600._index1 = {tcibd001.cprj} AND" +
-              "                                    tppdm600.psts = tppdm.psts.construction)))))" +
+              "                                    tppdm600.psts = tppdm.psts.construction))))" +
               "             HINT ARRAY FETCHING AND" +
               "                  ARRAY SIZE 100 AND" +
               "                  BUFFER 100 ROWS",
