@@ -55,11 +55,11 @@ public class RoutingManager : BusinessObjectManager
                     (EXISTS (SELECT tipcs030.cprj
                              FROM tipcs030
                              WHERE tipcs030._index1 = {tcibd001.cprj} AND
-                                   (tipcs030.psts IN (tcpsts.active, tcpsts.simulation)) OR 
+                                   (tipcs030.psts IN (tcpsts.active, tcpsts.simulation))) OR 
                      EXISTS (SELECT tppdm600.cprj
                              FROM tppdm600
                              WHERE tppdm600._index1 = {tcibd001.cprj} AND
-                                   tppdm600.psts = tppdm.psts.construction)))))",
+                                   tppdm600.psts = tppdm.psts.construction))))",
 			"ListStdRoutingByEnterpriseUnitForPlanner",
 			new BusinessObjectManager.BaanSqlQueryLayoutSpec("tiipd001", false),
 			Type.GetType("ItemProductionData")
@@ -94,11 +94,11 @@ public class RoutingManager : BusinessObjectManager
                     (EXISTS (SELECT tipcs030.cprj
                              FROM tipcs030
                              WHERE tipcs030._index1 = {tcibd001.cprj} AND
-                                   (tipcs030.psts IN (tcpsts.active, tcpsts.simulation)) OR 
+                                   (tipcs030.psts IN (tcpsts.active, tcpsts.simulation))) OR 
                      EXISTS (SELECT tppdm600.cprj
                              FROM tppdm600
                              WHERE tppdm600._index1 = {tcibd001.cprj} AND
-                                   tppdm600.psts = tppdm.psts.construction)))))
+                                   tppdm600.psts = tppdm.psts.construction))))
             HINT ARRAY FETCHING AND 
                  ARRAY SIZE 100 AND 
                  BUFFER 100 ROWS",
@@ -238,11 +238,11 @@ public class RoutingManager : BusinessObjectManager
                     (EXISTS (SELECT tipcs030.cprj
                              FROM tipcs030
                              WHERE tipcs030._index1 = {tcibd001.cprj} AND
-                                   (tipcs030.psts IN (tcpsts.active, tcpsts.simulation)) OR 
+                                   (tipcs030.psts IN (tcpsts.active, tcpsts.simulation))) OR 
                      EXISTS (SELECT tppdm600.cprj
                              FROM tppdm600
                              WHERE tppdm600._index1 = {tcibd001.cprj} AND
-                                   tppdm600.psts = tppdm.psts.construction)))))",
+                                   tppdm600.psts = tppdm.psts.construction))))",
 			"ListStdRoutingForPlanner",
 			new BusinessObjectManager.BaanSqlQueryLayoutSpec("tiipd001", false),
 			Type.GetType("ItemProductionData")
@@ -311,11 +311,11 @@ public class RoutingManager : BusinessObjectManager
                      (EXISTS (SELECT tipcs030.cprj
                               FROM tipcs030
                               WHERE tipcs030._index1 = {tcibd001.cprj} AND
-                                     (tipcs030.psts IN (tcpsts.active, tcpsts.simulation)) OR 
+                                     (tipcs030.psts IN (tcpsts.active, tcpsts.simulation))) OR 
                       EXISTS (SELECT tppdm600.cprj
                               FROM tppdm600
                               WHERE tppdm600._index1 = {tcibd001.cprj} AND
-                                    tppdm600.psts = tppdm.psts.construction)))))
+                                    tppdm600.psts = tppdm.psts.construction))))
             HINT ARRAY FETCHING AND 
                  ARRAY SIZE 100 AND 
                  BUFFER 100 ROWS",
@@ -353,11 +353,11 @@ public class RoutingManager : BusinessObjectManager
                      (EXISTS (SELECT tipcs030.cprj
                               FROM tipcs030
                               WHERE tipcs030._index1 = {tcibd001.cprj} AND
-                                    (tipcs030.psts IN (tcpsts.active, tcpsts.simulation)) OR 
+                                    (tipcs030.psts IN (tcpsts.active, tcpsts.simulation))) OR 
                       EXISTS (SELECT tppdm600.cprj
                               FROM tppdm600
                                WHERE tppdm600._index1 = {tcibd001.cprj} AND
-                                     tppdm600.psts = tppdm.psts.construction)))))
+                                     tppdm600.psts = tppdm.psts.construction))))
             HINT ARRAY FETCHING AND 
                  ARRAY SIZE 100 AND 
                  BUFFER 100 ROWS",
@@ -415,11 +415,11 @@ public class RoutingManager : BusinessObjectManager
                      (EXISTS (SELECT tipcs030.cprj
                               FROM tipcs030
                               WHERE tipcs030._index1 = {tcibd001.cprj} AND
-                                    (tipcs030.psts IN (tcpsts.active, tcpsts.simulation)) OR 
+                                    (tipcs030.psts IN (tcpsts.active, tcpsts.simulation))) OR 
                       EXISTS (SELECT tppdm600.cprj
                               FROM tppdm600
                               WHERE tppdm600._index1 = {tcibd001.cprj} AND
-                                    tppdm600.psts = tppdm.psts.construction)))))
+                                    tppdm600.psts = tppdm.psts.construction))))
             HINT ARRAY FETCHING AND 
                  ARRAY SIZE 100 AND 
                  BUFFER 100 ROWS",
