@@ -113,6 +113,8 @@ namespace OpenWorld.Adapter.Boi
                 depth += nesting(t);
             }
 
+            if (split(clauses["SELECT"], ",").Any(item => item.Count == 0))
+                throw new ArgumentException("The SELECT list has an empty item.");
             var from = split(clauses["FROM"], ",").Where(f => f.Count > 0).Select(f => (alias: f[f.Count - 1].text, table: f[0].text)).ToList();
             var aliases = from.ToDictionary(f => f.alias, f => f.table);
             string main = from[0].alias;
@@ -182,7 +184,6 @@ namespace OpenWorld.Adapter.Boi
             var row = new Row { tables = tables };
             foreach (var item in split(items, ","))
             {
-                if (item.Count == 0) throw new ArgumentException("The SELECT list has an empty item.");
                 string text = item[0].text;
                 string all = item.Count == 1 && text == "*" ? main : text.EndsWith(".*") ? text.Substring(0, text.Length - 2) : null;
                 if (all != null && tables.TryGetValue(all, out var whole) && whole != null)
