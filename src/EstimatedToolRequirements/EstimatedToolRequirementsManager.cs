@@ -15,8 +15,7 @@ public class EstimatedToolRequirementsManager : BusinessObjectManager {
                                 System.Int16 p_activityLine,
                                 System.Int16 p_serialNumber) {
         EstimatedToolRequirements estimatedtoolrequirements = null;
-        BusinessObject bo;
-        bo = baanSqlQueryBusinessObject(s_bsq_show,
+        BusinessObject bo = baanSqlQueryBusinessObject(s_bsq_show,
                                         p_orderType.ToString(),
                                         p_orderNumber,
                                         p_operation.ToString(),

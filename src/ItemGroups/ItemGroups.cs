@@ -18,15 +18,15 @@ public class ItemGroups: BusinessObject
     //
     //  IndexIDs for members
     //
-    private static int m_ItemGroup = (int)0;
-    private static int m_ItemGroupDescription = (int)1;
+    private static int m_ItemGroup = 0;
+    private static int m_ItemGroupDescription = 1;
 
     //
     //  No. of Members, Vectors, Nested-TYpes, TypeElements
     //
-    private static int s_memberCount = (int)2;
-    private static int s_vectorCount = (int)0;
-    private static int s_typeCount = (int)0;
+    private static int s_memberCount = 2;
+    private static int s_vectorCount = 0;
+    private static int s_typeCount = 0;
     private static System.Type[] s_typeElements = new System.Type[s_typeCount];
 
     //
@@ -34,9 +34,7 @@ public class ItemGroups: BusinessObject
     //
     static ItemGroups()
     {
-        System.Type _this = Type.GetType(_TYPE_NAME);
-
-        BusinessObject.setNames(_this, new string[] { _TAG_NAME, "ItemGroups" });
+        BusinessObject.setNames(Type.GetType(_TYPE_NAME), new string[] { _TAG_NAME, "ItemGroups" });
         BusinessObject.setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);
         BusinessObject.initializeTypeInfo(_TYPE_NAME, _TAG_NAME, ItemGroups.s_memberCount, ItemGroups.s_vectorCount, ItemGroups.s_typeElements, false);
         BusinessObject.registerTagName(_TYPE_NAME, ItemGroups.TAG_ItemGroup, ItemGroups.m_ItemGroup, -1, -1);
@@ -65,7 +63,7 @@ public class ItemGroups: BusinessObject
 
     public string getItemGroup()
     {
-        return (string)getPrimalMember(System.TypeCode.String, ItemGroups.m_ItemGroup, (string)null, true);
+        return (string)getPrimalMember(System.TypeCode.String, ItemGroups.m_ItemGroup, null, true);
     }
 
     public bool hasItemGroup()
@@ -75,7 +73,7 @@ public class ItemGroups: BusinessObject
 
     public string getItemGroupDescription()
     {
-        return (string)getPrimalMember(System.TypeCode.String, ItemGroups.m_ItemGroupDescription, (string)null, true);
+        return (string)getPrimalMember(System.TypeCode.String, ItemGroups.m_ItemGroupDescription, null, true);
     }
 
     public bool hasItemGroupDescription()
@@ -89,12 +87,12 @@ public class ItemGroups: BusinessObject
 
     public void setItemGroup(string p_ItemGroup)
     {
-        base.setPrimalMember(System.TypeCode.String, ItemGroups.m_ItemGroup, (object)p_ItemGroup, ItemGroups.TAG_ItemGroup, true);
+        base.setPrimalMember(System.TypeCode.String, ItemGroups.m_ItemGroup, p_ItemGroup, ItemGroups.TAG_ItemGroup, true);
     }
 
     public void setItemGroupDescription(string p_ItemGroupDescription)
     {
-        base.setPrimalMember(System.TypeCode.String, ItemGroups.m_ItemGroupDescription, (object)p_ItemGroupDescription, ItemGroups.TAG_ItemGroupDescription, true);
+        base.setPrimalMember(System.TypeCode.String, ItemGroups.m_ItemGroupDescription, p_ItemGroupDescription, ItemGroups.TAG_ItemGroupDescription, true);
     }
 
     //
@@ -102,8 +100,7 @@ public class ItemGroups: BusinessObject
     //
     public static System.Type initializeClass()
     {
-        System.Type _o_Type = System.Type.GetType(_TYPE_NAME);
-        return _o_Type;
+        return System.Type.GetType(_TYPE_NAME);
     }
 } // class
 
@@ -169,7 +166,7 @@ public class ItemGroupsManager : BusinessObjectManager
                                         "              FROM    tcmcs023" +
                                         "              WHERE   tcmcs023._index1 INRANGE {:FromItemGroup} AND {:ToItemGroup}"
                         , "ListForPlanner"  // name
-                        , (BusinessObjectManager.BaanSqlQueryLayoutSpec)null // layout
+                        , null // layout
                         , Type.GetType("ItemGroups") // table
                         );
     public ItemGroupsIterator ListForPlanner(string p_FromItemGroup, string p_ToItemGroup)
@@ -190,14 +187,14 @@ public class ItemGroupsManager : BusinessObjectManager
     private static BusinessObjectManager.BaanSqlQuerySpec s_bsq_Show =
         new BusinessObjectManager.BaanSqlQuerySpec("select tcmcs023.* from tcmcs023 where tcmcs023._index1 = {:ItemGroup}"
                         , "Show"  // name
-                        , (BusinessObjectManager.BaanSqlQueryLayoutSpec)null  // layout
+                        , null  // layout
                         , Type.GetType("ItemGroups") // table
                         );
     public ItemGroups Show(string p_ItemGroup)
     {
         string[] _o_args = { p_ItemGroup }; 
         BusinessObject _o_bo = baanSqlQueryBusinessObject(s_bsq_Show, _o_args);
-        return (_o_bo != null ? new ItemGroups(_o_bo) : (ItemGroups)null);
+        return (_o_bo != null ? new ItemGroups(_o_bo) : null);
     }
     public void addShow(string p_ItemGroup)
     {

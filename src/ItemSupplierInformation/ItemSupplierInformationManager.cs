@@ -24,7 +24,7 @@ public class ItemSupplierInformationManager : BusinessObjectManager
             new BaanSqlQueryParameterSpec("ToItem", "string", "tdipu010.item"),
             new BaanSqlQueryParameterSpec("FromPlannedByPlanner", "ui1", "tcibd200.plpl"),
             new BaanSqlQueryParameterSpec("ToPlannedByPlanner", "ui1", "tcibd200.plpl"),
-            new BaanSqlQueryParameterSpec("CurrentDate", "dateTime", (string)null)
+            new BaanSqlQueryParameterSpec("CurrentDate", "dateTime", null)
         });
 
         s_bsq_ListItemSuppliersForPlanner.setParameters(new BaanSqlQueryParameterSpec[] {
@@ -32,19 +32,19 @@ public class ItemSupplierInformationManager : BusinessObjectManager
             new BaanSqlQueryParameterSpec("ToItem", "string", "tdipu010.item"),
             new BaanSqlQueryParameterSpec("FromPlannedByPlanner", "ui1", "tcibd200.plpl"),
             new BaanSqlQueryParameterSpec("ToPlannedByPlanner", "ui1", "tcibd200.plpl"),
-            new BaanSqlQueryParameterSpec("CurrentDate", "dateTime", (string)null)
+            new BaanSqlQueryParameterSpec("CurrentDate", "dateTime", null)
         });
 
         s_bsq_ListSICSupplyTimeForPlanner.setParameters(new BaanSqlQueryParameterSpec[] {
             new BaanSqlQueryParameterSpec("FromItem", "string", "tdipu010.item"),
             new BaanSqlQueryParameterSpec("ToItem", "string", "tdipu010.item"),
-            new BaanSqlQueryParameterSpec("CurrentDate", "dateTime", (string)null)
+            new BaanSqlQueryParameterSpec("CurrentDate", "dateTime", null)
         });
 
         s_bsq_ListSICItemSuppliersForPlanner.setParameters(new BaanSqlQueryParameterSpec[] {
             new BaanSqlQueryParameterSpec("FromItem", "string", "tdipu010.item"),
             new BaanSqlQueryParameterSpec("ToItem", "string", "tdipu010.item"),
-            new BaanSqlQueryParameterSpec("CurrentDate", "dateTime", (string)null)
+            new BaanSqlQueryParameterSpec("CurrentDate", "dateTime", null)
         });
 
         s_bsq_ListItemSuppliersByClusterForPlanner.setParameters(new BaanSqlQueryParameterSpec[] {
@@ -52,9 +52,9 @@ public class ItemSupplierInformationManager : BusinessObjectManager
             new BaanSqlQueryParameterSpec("ToItem", "string", "tdipu010.item"),
             new BaanSqlQueryParameterSpec("FromPlannedByPlanner", "ui1", "tcibd200.plpl"),
             new BaanSqlQueryParameterSpec("ToPlannedByPlanner", "ui1", "tcibd200.plpl"),
-            new BaanSqlQueryParameterSpec("CurrentDate", "dateTime", (string)null),
-            new BaanSqlQueryParameterSpec("Company", "i2", (string)null),
-            new BaanSqlQueryParameterSpec("ActiveStrategy", "string", (string)null)
+            new BaanSqlQueryParameterSpec("CurrentDate", "dateTime", null),
+            new BaanSqlQueryParameterSpec("Company", "i2", null),
+            new BaanSqlQueryParameterSpec("ActiveStrategy", "string", null)
         });
 
         s_bsq_ListSupplyTimeByClusterForPlanner.setParameters(new BaanSqlQueryParameterSpec[] {
@@ -62,15 +62,15 @@ public class ItemSupplierInformationManager : BusinessObjectManager
             new BaanSqlQueryParameterSpec("ToItem", "string", "tdipu010.item"),
             new BaanSqlQueryParameterSpec("FromPlannedByPlanner", "ui1", "tcibd200.plpl"),
             new BaanSqlQueryParameterSpec("ToPlannedByPlanner", "ui1", "tcibd200.plpl"),
-            new BaanSqlQueryParameterSpec("CurrentDate", "dateTime", (string)null),
-            new BaanSqlQueryParameterSpec("Company", "i2", (string)null)
+            new BaanSqlQueryParameterSpec("CurrentDate", "dateTime", null),
+            new BaanSqlQueryParameterSpec("Company", "i2", null)
         });
 
         s_bsq_Show.setParameters(new BaanSqlQueryParameterSpec[] {
             new BaanSqlQueryParameterSpec("Item", "string", "tdipu010.item"),
             new BaanSqlQueryParameterSpec("BuyFromBP", "string", "tdipu010.otbp"),
             new BaanSqlQueryParameterSpec("ShipFromBusinessPartner", "string", "tdipu010.sfbp"),
-            new BaanSqlQueryParameterSpec("Cluster", "string", (string)null)
+            new BaanSqlQueryParameterSpec("Cluster", "string", null)
         });
 
     }
@@ -99,9 +99,9 @@ public class ItemSupplierInformationManager : BusinessObjectManager
 
         p[1] = p_ToItem; 
 
-        p[2] = p_FromPlannedByPlanner.ToString();; 
+        p[2] = p_FromPlannedByPlanner.ToString(); 
 
-        p[3] = p_ToPlannedByPlanner.ToString();; 
+        p[3] = p_ToPlannedByPlanner.ToString(); 
 
         p[4] = DateTime2String(p_CurrentDate); 
 
@@ -135,9 +135,9 @@ public class ItemSupplierInformationManager : BusinessObjectManager
 
         p[1] = p_ToItem; 
 
-        p[2] = p_FromPlannedByPlanner.ToString();; 
+        p[2] = p_FromPlannedByPlanner.ToString(); 
 
-        p[3] = p_ToPlannedByPlanner.ToString();; 
+        p[3] = p_ToPlannedByPlanner.ToString(); 
 
         p[4] = DateTime2String(p_CurrentDate); 
 
@@ -169,9 +169,9 @@ public class ItemSupplierInformationManager : BusinessObjectManager
 
         p[1] = p_ToItem; 
 
-        p[2] = p_FromPlannedByPlanner.ToString();; 
+        p[2] = p_FromPlannedByPlanner.ToString(); 
 
-        p[3] = p_ToPlannedByPlanner.ToString();; 
+        p[3] = p_ToPlannedByPlanner.ToString(); 
 
         p[4] = DateTime2String(p_CurrentDate); 
 
@@ -205,9 +205,9 @@ public class ItemSupplierInformationManager : BusinessObjectManager
 
         p[1] = p_ToItem; 
 
-        p[2] = p_FromPlannedByPlanner.ToString();; 
+        p[2] = p_FromPlannedByPlanner.ToString(); 
 
-        p[3] = p_ToPlannedByPlanner.ToString();; 
+        p[3] = p_ToPlannedByPlanner.ToString(); 
 
         p[4] = DateTime2String(p_CurrentDate); 
 
@@ -351,13 +351,13 @@ public class ItemSupplierInformationManager : BusinessObjectManager
 
         p[1] = p_ToItem; 
 
-        p[2] = p_FromPlannedByPlanner.ToString();; 
+        p[2] = p_FromPlannedByPlanner.ToString(); 
 
-        p[3] = p_ToPlannedByPlanner.ToString();; 
+        p[3] = p_ToPlannedByPlanner.ToString(); 
 
         p[4] = DateTime2String(p_CurrentDate); 
 
-        p[5] = p_Company.ToString();; 
+        p[5] = p_Company.ToString(); 
 
         p[6] = p_ActiveStrategy; 
 
@@ -395,13 +395,13 @@ public class ItemSupplierInformationManager : BusinessObjectManager
 
         p[1] = p_ToItem; 
 
-        p[2] = p_FromPlannedByPlanner.ToString();; 
+        p[2] = p_FromPlannedByPlanner.ToString(); 
 
-        p[3] = p_ToPlannedByPlanner.ToString();; 
+        p[3] = p_ToPlannedByPlanner.ToString(); 
 
         p[4] = DateTime2String(p_CurrentDate); 
 
-        p[5] = p_Company.ToString();; 
+        p[5] = p_Company.ToString(); 
 
         p[6] = p_ActiveStrategy; 
 
@@ -435,13 +435,13 @@ public class ItemSupplierInformationManager : BusinessObjectManager
 
         p[1] = p_ToItem; 
 
-        p[2] = p_FromPlannedByPlanner.ToString();; 
+        p[2] = p_FromPlannedByPlanner.ToString(); 
 
-        p[3] = p_ToPlannedByPlanner.ToString();; 
+        p[3] = p_ToPlannedByPlanner.ToString(); 
 
         p[4] = DateTime2String(p_CurrentDate); 
 
-        p[5] = p_Company.ToString();; 
+        p[5] = p_Company.ToString(); 
 
         return new ItemPurchaseDataIterator(baanSqlQueryIterator(s_bsq_ListSupplyTimeByClusterForPlanner, p));
 
@@ -475,13 +475,13 @@ public class ItemSupplierInformationManager : BusinessObjectManager
 
         p[1] = p_ToItem; 
 
-        p[2] = p_FromPlannedByPlanner.ToString();; 
+        p[2] = p_FromPlannedByPlanner.ToString(); 
 
-        p[3] = p_ToPlannedByPlanner.ToString();; 
+        p[3] = p_ToPlannedByPlanner.ToString(); 
 
         p[4] = DateTime2String(p_CurrentDate); 
 
-        p[5] = p_Company.ToString();; 
+        p[5] = p_Company.ToString(); 
 
         addBaanSqlQuery(s_bsq_ListSupplyTimeByClusterForPlanner, p);
 

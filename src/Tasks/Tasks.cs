@@ -33,7 +33,7 @@ public bool hasTask() {
 return this.hasMember(m_task);
 }
 public void setTask(short p_task) {
-this.setPrimalMember(TypeCode.Int16,m_task,(object)p_task,TAG_task,true);
+this.setPrimalMember(TypeCode.Int16,m_task,p_task,TAG_task,true);
 }
 public string getTaskDescription() {
 return (string)this.getPrimalMember(TypeCode.String,m_taskDescription,null,true);
@@ -42,7 +42,7 @@ public bool hasTaskDescription() {
 return this.hasMember(m_taskDescription);
 }
 public void setTaskDescription(string p_taskDescription) {
-this.setPrimalMember(TypeCode.String,m_taskDescription,(object)p_taskDescription,TAG_taskDescription,true);
+this.setPrimalMember(TypeCode.String,m_taskDescription,p_taskDescription,TAG_taskDescription,true);
 }
 public string getDefaultWorkCenter() {
 return (string)this.getPrimalMember(TypeCode.String,m_defaultWorkCenter,null,true);
@@ -51,7 +51,7 @@ public bool hasDefaultWorkCenter() {
 return this.hasMember(m_defaultWorkCenter);
 }
 public void setDefaultWorkCenter(string p_defaultWorkCenter) {
-this.setPrimalMember(TypeCode.String,m_defaultWorkCenter,(object)p_defaultWorkCenter,TAG_defaultWorkCenter,true);
+this.setPrimalMember(TypeCode.String,m_defaultWorkCenter,p_defaultWorkCenter,TAG_defaultWorkCenter,true);
 }
 public byte getFixedDuration() {
 return (byte)this.getPrimalMember(TypeCode.Byte,m_fixedDuration,null,true);
@@ -60,7 +60,7 @@ public bool hasFixedDuration() {
 return this.hasMember(m_fixedDuration);
 }
 public void setFixedDuration(byte p_fixedDuration) {
-this.setPrimalMember(TypeCode.Byte,m_fixedDuration,(object)p_fixedDuration,TAG_fixedDuration,true);
+this.setPrimalMember(TypeCode.Byte,m_fixedDuration,p_fixedDuration,TAG_fixedDuration,true);
 }
 public int getFixedSetupTime() {
 return (int)this.getPrimalMember(TypeCode.Int32,m_fixedSetupTime,null,true);
@@ -69,7 +69,7 @@ public bool hasFixedSetupTime() {
 return this.hasMember(m_fixedSetupTime);
 }
 public void setFixedSetupTime(int p_fixedSetupTime) {
-this.setPrimalMember(TypeCode.Int32,m_fixedSetupTime,(object)p_fixedSetupTime,TAG_fixedSetupTime,true);
+this.setPrimalMember(TypeCode.Int32,m_fixedSetupTime,p_fixedSetupTime,TAG_fixedSetupTime,true);
 }
 public double getCycleTime() {
 return (double)this.getPrimalMember(TypeCode.Double,m_cycleTime,null,true);
@@ -78,7 +78,7 @@ public bool hasCycleTime() {
 return this.hasMember(m_cycleTime);
 }
 public void setCycleTime(double p_cycleTime) {
-this.setPrimalMember(TypeCode.Double,m_cycleTime,(object)p_cycleTime,TAG_cycleTime,true);
+this.setPrimalMember(TypeCode.Double,m_cycleTime,p_cycleTime,TAG_cycleTime,true);
 }
 public double getRoutingUnit() {
 return (double)this.getPrimalMember(TypeCode.Double,m_routingUnit,null,true);
@@ -87,7 +87,7 @@ public bool hasRoutingUnit() {
 return this.hasMember(m_routingUnit);
 }
 public void setRoutingUnit(double p_routingUnit) {
-this.setPrimalMember(TypeCode.Double,m_routingUnit,(object)p_routingUnit,TAG_routingUnit,true);
+this.setPrimalMember(TypeCode.Double,m_routingUnit,p_routingUnit,TAG_routingUnit,true);
 }
 public static Type initializeClass() {
 return Type.GetType(_TYPE_NAME);
@@ -151,7 +151,7 @@ public TasksManager() {
 public Tasks show(short p_task) {
 BusinessObject bo=this.baanSqlQueryBusinessObject(s_bsq_show,new[] {
 p_task.ToString()});
-return (object)bo != null? new Tasks(bo) : null;
+return bo != null? new Tasks(bo) : null;
 }
 public void addShow(short p_task) {
 this.addBaanSqlQuery(s_bsq_show,new[] {
@@ -178,23 +178,19 @@ Tasks.initializeClass();
 return s_businessObjectTypes;
 }
 static TasksManager() {
-BusinessObjectManager.BaanSqlQueryLayoutSpec layoutStruct;
-BusinessObjectManager.BaanSqlQueryParameterSpec[] paramStruct=null;
+BusinessObjectManager.BaanSqlQueryParameterSpec[] paramStruct;
 s_businessObjectTypes=new[] {
 Type.GetType("Tasks")};
-layoutStruct=null;
-s_bsq_show=new BusinessObjectManager.BaanSqlQuerySpec("select tirou003.tano,tirou003.dsca,tirou003.ckot,tirou003.oprc,tirou003.cwoc,tirou003.mcno,tirou003.sutm,tirou003.fxsu,tirou003.rutm,tirou003.most,tirou003.mopr,tirou003.runi,tirou003.prte,tirou003.tltp,tirou003.ctkt,tirou003.tnum,tirou003.fdur, tirou000.prtu:timeunit from tirou003,tirou000 where tirou003._index1 = {:task}","show",layoutStruct,Type.GetType("Tasks"));
+s_bsq_show=new BusinessObjectManager.BaanSqlQuerySpec("select tirou003.tano,tirou003.dsca,tirou003.ckot,tirou003.oprc,tirou003.cwoc,tirou003.mcno,tirou003.sutm,tirou003.fxsu,tirou003.rutm,tirou003.most,tirou003.mopr,tirou003.runi,tirou003.prte,tirou003.tltp,tirou003.ctkt,tirou003.tnum,tirou003.fdur, tirou000.prtu:timeunit from tirou003,tirou000 where tirou003._index1 = {:task}","show",null,Type.GetType("Tasks"));
 paramStruct=new[] {
 new BusinessObjectManager.BaanSqlQueryParameterSpec("task","i2","tirou003.tano")};
 s_bsq_show.setParameters(paramStruct);
-layoutStruct=null;
-s_bsq_ListForScheduler=new BusinessObjectManager.BaanSqlQuerySpec("SELECT  tirou003.tano, tirou003.dsca, tirou003.rutm, tirou003.fdur, \n                     tirou003.runi, tirou003.fxsu \n            FROM    tirou003 \n            WHERE   tirou003._index1 inrange {:fromTask} and {:toTask} AND\n                    tirou003.ckot = tcckot.production","ListForScheduler",layoutStruct,Type.GetType("Tasks"));
+s_bsq_ListForScheduler=new BusinessObjectManager.BaanSqlQuerySpec("SELECT  tirou003.tano, tirou003.dsca, tirou003.rutm, tirou003.fdur, \n                     tirou003.runi, tirou003.fxsu \n            FROM    tirou003 \n            WHERE   tirou003._index1 inrange {:fromTask} and {:toTask} AND\n                    tirou003.ckot = tcckot.production","ListForScheduler",null,Type.GetType("Tasks"));
 paramStruct=new[] {
 new BusinessObjectManager.BaanSqlQueryParameterSpec("fromTask","i2","tirou003.tano"),
 new BusinessObjectManager.BaanSqlQueryParameterSpec("toTask","i2","tirou003.tano")};
 s_bsq_ListForScheduler.setParameters(paramStruct);
-layoutStruct=null;
-s_bsq_list=new BusinessObjectManager.BaanSqlQuerySpec("select tirou003.tano,tirou003.dsca,tirou003.ckot,tirou003.oprc,tirou003.cwoc,tirou003.mcno,tirou003.sutm,tirou003.fxsu,tirou003.rutm,tirou003.most,tirou003.mopr,tirou003.runi,tirou003.prte,tirou003.tltp,tirou003.ctkt,tirou003.tnum,tirou003.fdur, tirou000.prtu:timeunit from tirou003,tirou000 where tirou003._index1 inrange {:fromTask} and {:toTask}","list",layoutStruct,Type.GetType("Tasks"));
+s_bsq_list=new BusinessObjectManager.BaanSqlQuerySpec("select tirou003.tano,tirou003.dsca,tirou003.ckot,tirou003.oprc,tirou003.cwoc,tirou003.mcno,tirou003.sutm,tirou003.fxsu,tirou003.rutm,tirou003.most,tirou003.mopr,tirou003.runi,tirou003.prte,tirou003.tltp,tirou003.ctkt,tirou003.tnum,tirou003.fdur, tirou000.prtu:timeunit from tirou003,tirou000 where tirou003._index1 inrange {:fromTask} and {:toTask}","list",null,Type.GetType("Tasks"));
 paramStruct=new[] {
 new BusinessObjectManager.BaanSqlQueryParameterSpec("fromTask","i2","tirou003.tano"),
 new BusinessObjectManager.BaanSqlQueryParameterSpec("toTask","i2","tirou003.tano")};
