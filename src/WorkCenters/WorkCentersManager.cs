@@ -34,16 +34,15 @@ public class WorkCentersManager : BusinessObjectManager {
         __parameterValues[2] = p_StoreID;
         __parameterValues[3] = p_ChangeMode.ToString();
         __parameterValues[4] = p_ActionType.ToString();
-        BusinessObject[] __parameterValues1 = new BusinessObject[1];
-        __parameterValues1[0] = p_SelectionCriteria;
-        return new WorkCentersIterator(queryByDllIterator(s_qbd_NetChange, __parameterValues, __parameterValues1));
+        BusinessObject[] __businessObjectParameterValues = new BusinessObject[1];
+        __businessObjectParameterValues[0] = p_SelectionCriteria;
+        return new WorkCentersIterator(queryByDllIterator(s_qbd_NetChange, __parameterValues, __businessObjectParameterValues));
     }
 
     public WorkCenters Show(string p_WorkCenter) {
         string[] __parameterValues = new string[1];
         __parameterValues[0] = p_WorkCenter;
-        BusinessObject __bo;
-        __bo = baanSqlQueryBusinessObject(s_bsq_Show, __parameterValues);
+        BusinessObject __bo = baanSqlQueryBusinessObject(s_bsq_Show, __parameterValues);
         return __bo == null ? null : new WorkCenters(__bo);
     }
 
@@ -59,13 +58,11 @@ public class WorkCentersManager : BusinessObjectManager {
     }
 
     static WorkCentersManager() {
-        Type[] __businessObjectTypes = { Type.GetType("WorkCenters") };
-        s_businessObjectTypes = __businessObjectTypes;
-        BaanSqlQueryLayoutSpec __layoutSpec_Show = null;
-        s_bsq_ListForPlanner = new BaanSqlQuerySpec("SELECT tirou001.cwoc, tirou001.dsca, tirou001.nomc, tirou001.noop, tirou001.crmp,                    tcemm124.grid:dgrid, tcmcs065.ccal:deccal, tgbrg030.ccal:euccal              FROM   tirou001, tcemm124, tcmcs065, tgbrg030, tgbrg035, tgbrg000             WHERE  tirou001._index1 INRANGE {:FromWorkCenter} AND {:ToWorkCenter} AND                    tirou001.kowc INRANGE tckowc.main.wc AND tckowc.subcontracting AND                    tirou001.cwoc REFERS TO tcmcs065 UNREF SKIP AND                      {:Company, tctypd.workcentre, tirou001.cwoc} REFERS TO tcemm124 UNREF SKIP AND                     tgbrg035._compnr = tgbrg000.comp AND                    tgbrg035.motp = tgbrg.mdtp.project.model AND                    tgbrg030._compnr = tgbrg000.comp AND                    {tgbrg035.motp, tgbrg035.erfm, tgbrg035.vers, tcemm124.grid} REFERS TO tgbrg030 UNREF CLEAR", "ListForPlanner", __layoutSpec_Show, Type.GetType("WorkCenters"));
+        s_businessObjectTypes = new Type[] { Type.GetType("WorkCenters") };
+        s_bsq_ListForPlanner = new BaanSqlQuerySpec("SELECT tirou001.cwoc, tirou001.dsca, tirou001.nomc, tirou001.noop, tirou001.crmp,                    tcemm124.grid:dgrid, tcmcs065.ccal:deccal, tgbrg030.ccal:euccal              FROM   tirou001, tcemm124, tcmcs065, tgbrg030, tgbrg035, tgbrg000             WHERE  tirou001._index1 INRANGE {:FromWorkCenter} AND {:ToWorkCenter} AND                    tirou001.kowc INRANGE tckowc.main.wc AND tckowc.subcontracting AND                    tirou001.cwoc REFERS TO tcmcs065 UNREF SKIP AND                      {:Company, tctypd.workcentre, tirou001.cwoc} REFERS TO tcemm124 UNREF SKIP AND                     tgbrg035._compnr = tgbrg000.comp AND                    tgbrg035.motp = tgbrg.mdtp.project.model AND                    tgbrg030._compnr = tgbrg000.comp AND                    {tgbrg035.motp, tgbrg035.erfm, tgbrg035.vers, tcemm124.grid} REFERS TO tgbrg030 UNREF CLEAR", "ListForPlanner", null, Type.GetType("WorkCenters"));
         BaanSqlQueryParameterSpec[] __bsqParameters_ListForPlanner = { new BaanSqlQueryParameterSpec("FromWorkCenter", "string", "tirou001.cwoc"), new BaanSqlQueryParameterSpec("ToWorkCenter", "string", "tirou001.cwoc"), new BaanSqlQueryParameterSpec("Company", "i2", null) };
         s_bsq_ListForPlanner.setParameters(__bsqParameters_ListForPlanner);
-        s_bsq_Show = new BaanSqlQuerySpec("select tirou001.* from tirou001 where tirou001._index1 = {:WorkCenter}", "Show", __layoutSpec_Show, Type.GetType("WorkCenters"));
+        s_bsq_Show = new BaanSqlQuerySpec("select tirou001.* from tirou001 where tirou001._index1 = {:WorkCenter}", "Show", null, Type.GetType("WorkCenters"));
         BaanSqlQueryParameterSpec[] __bsqParameters_Show = { new BaanSqlQueryParameterSpec("WorkCenter", "string", "tirou001.cwoc") };
         s_bsq_Show.setParameters(__bsqParameters_Show);
         s_qbd_NetChange = new QueryByDllSpec("NetChange", "odanchboi", "danchboi.retrieve.get.changes", null, "elements", Type.GetType("WorkCenters"));
