@@ -58,7 +58,7 @@ public class ItemPurchaseData : BusinessObject
     }
     public String getItem() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_item, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_item, null, true);
     }
     public bool hasItem() 
     {
@@ -66,7 +66,7 @@ public class ItemPurchaseData : BusinessObject
     }
     public String getBuyFromBP() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_buyFromBP, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_buyFromBP, null, true);
     }
     public bool hasBuyFromBP() 
     {
@@ -74,7 +74,7 @@ public class ItemPurchaseData : BusinessObject
     }
     public Double getSupplyTime() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_supplyTime, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_supplyTime, null, true);
     }
     public bool hasSupplyTime() 
     {
@@ -82,7 +82,7 @@ public class ItemPurchaseData : BusinessObject
     }
     public Byte getSupplyTimeUnit() 
     {
-        return (Byte)((getPrimalMember(TypeCode.Byte, m_supplyTimeUnit, null, true)));
+        return (Byte)getPrimalMember(TypeCode.Byte, m_supplyTimeUnit, null, true);
     }
     public bool hasSupplyTimeUnit() 
     {
@@ -90,7 +90,7 @@ public class ItemPurchaseData : BusinessObject
     }
     public Double getPurchasePrice() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_purchasePrice, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_purchasePrice, null, true);
     }
     public bool hasPurchasePrice() 
     {
@@ -98,7 +98,7 @@ public class ItemPurchaseData : BusinessObject
     }
     public String getCurrency() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_currency, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_currency, null, true);
     }
     public bool hasCurrency() 
     {
@@ -106,7 +106,7 @@ public class ItemPurchaseData : BusinessObject
     }
     public Double getSafetyTime() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_safetyTime, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_safetyTime, null, true);
     }
     public bool hasSafetyTime() 
     {
@@ -114,7 +114,7 @@ public class ItemPurchaseData : BusinessObject
     }
     public String getShipFromBusinessPartner() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_shipFromBusinessPartner, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_shipFromBusinessPartner, null, true);
     }
     public bool hasShipFromBusinessPartner() 
     {
@@ -122,7 +122,7 @@ public class ItemPurchaseData : BusinessObject
     }
     public DateTime getEffectiveDate() 
     {
-        return (DateTime)((getPrimalMember(TypeCode.DateTime, m_effectiveDate, null, true)));
+        return (DateTime)getPrimalMember(TypeCode.DateTime, m_effectiveDate, null, true);
     }
     public bool hasEffectiveDate() 
     {
@@ -130,7 +130,7 @@ public class ItemPurchaseData : BusinessObject
     }
     public DateTime getExpiryDate() 
     {
-        return (DateTime)((getPrimalMember(TypeCode.DateTime, m_expiryDate, null, true)));
+        return (DateTime)getPrimalMember(TypeCode.DateTime, m_expiryDate, null, true);
     }
     public bool hasExpiryDate() 
     {
@@ -138,7 +138,7 @@ public class ItemPurchaseData : BusinessObject
     }
     public Double getSourcingPercentage() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_sourcingPercentage, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_sourcingPercentage, null, true);
     }
     public bool hasSourcingPercentage() 
     {
@@ -146,7 +146,7 @@ public class ItemPurchaseData : BusinessObject
     }
     public Double getOrderQuantityIncrement() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_orderQuantityIncrement, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_orderQuantityIncrement, null, true);
     }
     public bool hasOrderQuantityIncrement() 
     {
@@ -154,7 +154,7 @@ public class ItemPurchaseData : BusinessObject
     }
     public Double getMinimumOrderQuantity() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_minimumOrderQuantity, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_minimumOrderQuantity, null, true);
     }
     public bool hasMinimumOrderQuantity() 
     {
@@ -162,7 +162,7 @@ public class ItemPurchaseData : BusinessObject
     }
     public Double getMaximumOrderQuantity() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_maximumOrderQuantity, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_maximumOrderQuantity, null, true);
     }
     public bool hasMaximumOrderQuantity() 
     {
@@ -170,7 +170,7 @@ public class ItemPurchaseData : BusinessObject
     }
     public Double getInboundProcessingTime() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_inboundProcessingTime, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_inboundProcessingTime, null, true);
     }
     public bool hasInboundProcessingTime() 
     {
@@ -178,7 +178,7 @@ public class ItemPurchaseData : BusinessObject
     }
     public Byte getInboundProcessingTimeUnit() 
     {
-        return (Byte)((getPrimalMember(TypeCode.Byte, m_inboundProcessingTimeUnit, null, true)));
+        return (Byte)getPrimalMember(TypeCode.Byte, m_inboundProcessingTimeUnit, null, true);
     }
     public bool hasInboundProcessingTimeUnit() 
     {
@@ -186,7 +186,7 @@ public class ItemPurchaseData : BusinessObject
     }
     public Byte getSafetyTimeUnit() 
     {
-        return (Byte)((getPrimalMember(TypeCode.Byte, m_safetyTimeUnit, null, true)));
+        return (Byte)getPrimalMember(TypeCode.Byte, m_safetyTimeUnit, null, true);
     }
     public bool hasSafetyTimeUnit() 
     {
@@ -194,7 +194,7 @@ public class ItemPurchaseData : BusinessObject
     }
     public String getCluster() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_cluster, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_cluster, null, true);
     }
     public bool hasCluster() 
     {
@@ -202,7 +202,7 @@ public class ItemPurchaseData : BusinessObject
     }
     public Byte getDefaultSupplySource() 
     {
-        return (Byte)((getPrimalMember(TypeCode.Byte, m_defaultSupplySource, null, true)));
+        return (Byte)getPrimalMember(TypeCode.Byte, m_defaultSupplySource, null, true);
     }
     public bool hasDefaultSupplySource() 
     {

@@ -24,7 +24,7 @@ public class Machines : BusinessObject
     }
     public String getMachine() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_machine, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_machine, null, true);
     }
     public bool hasMachine() 
     {
@@ -36,7 +36,7 @@ public class Machines : BusinessObject
     }
     public String getMachineDescription() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_machineDescription, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_machineDescription, null, true);
     }
     public bool hasMachineDescription() 
     {

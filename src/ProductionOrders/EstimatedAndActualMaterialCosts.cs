@@ -46,7 +46,7 @@ public class EstimatedAndActualMaterialCosts : BusinessObject
     }
     public Int16 getPosition() 
     {
-        return (Int16)((getPrimalMember(TypeCode.Int16, m_position, null, true)));
+        return (Int16)getPrimalMember(TypeCode.Int16, m_position, null, true);
     }
     public bool hasPosition() 
     {
@@ -54,7 +54,7 @@ public class EstimatedAndActualMaterialCosts : BusinessObject
     }
     public Int16 getOperation() 
     {
-        return (Int16)((getPrimalMember(TypeCode.Int16, m_operation, null, true)));
+        return (Int16)getPrimalMember(TypeCode.Int16, m_operation, null, true);
     }
     public bool hasOperation() 
     {
@@ -62,7 +62,7 @@ public class EstimatedAndActualMaterialCosts : BusinessObject
     }
     public String getItem() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_item, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_item, null, true);
     }
     public bool hasItem() 
     {
@@ -70,7 +70,7 @@ public class EstimatedAndActualMaterialCosts : BusinessObject
     }
     public Double getEstimatedQuantity() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_estimatedQuantity, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_estimatedQuantity, null, true);
     }
     public bool hasEstimatedQuantity() 
     {
@@ -78,7 +78,7 @@ public class EstimatedAndActualMaterialCosts : BusinessObject
     }
     public String getWarehouse() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_warehouse, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_warehouse, null, true);
     }
     public bool hasWarehouse() 
     {
@@ -86,7 +86,7 @@ public class EstimatedAndActualMaterialCosts : BusinessObject
     }
     public Double getIssuedQuantity() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_issuedQuantity, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_issuedQuantity, null, true);
     }
     public bool hasIssuedQuantity() 
     {
@@ -94,7 +94,7 @@ public class EstimatedAndActualMaterialCosts : BusinessObject
     }
     public Double getSubcontractedQuantity() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_subcontractedQuantity, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_subcontractedQuantity, null, true);
     }
     public bool hasSubcontractedQuantity() 
     {
@@ -102,7 +102,7 @@ public class EstimatedAndActualMaterialCosts : BusinessObject
     }
     public Double getNetQuantity() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_netQuantity, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_netQuantity, null, true);
     }
     public bool hasNetQuantity() 
     {
@@ -110,7 +110,7 @@ public class EstimatedAndActualMaterialCosts : BusinessObject
     }
     public Double getScrapPercentage() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_scrapPercentage, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_scrapPercentage, null, true);
     }
     public bool hasScrapPercentage() 
     {
@@ -118,7 +118,7 @@ public class EstimatedAndActualMaterialCosts : BusinessObject
     }
     public Double getScrapQuantity() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_scrapQuantity, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_scrapQuantity, null, true);
     }
     public bool hasScrapQuantity() 
     {
@@ -126,7 +126,7 @@ public class EstimatedAndActualMaterialCosts : BusinessObject
     }
     public Double getWarehouseIssuedQuantity() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_warehouseIssuedQuantity, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_warehouseIssuedQuantity, null, true);
     }
     public bool hasWarehouseIssuedQuantity() 
     {
@@ -134,7 +134,7 @@ public class EstimatedAndActualMaterialCosts : BusinessObject
     }
     public String getPlanWarehouse() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_planWarehouse, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_planWarehouse, null, true);
     }
     public bool hasPlanWarehouse() 
     {
@@ -142,7 +142,7 @@ public class EstimatedAndActualMaterialCosts : BusinessObject
     }
     public String getOrderPlanWarehouse() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_orderPlanWarehouse, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_orderPlanWarehouse, null, true);
     }
     public bool hasOrderPlanWarehouse() 
     {

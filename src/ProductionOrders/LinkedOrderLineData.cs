@@ -28,7 +28,7 @@ public class LinkedOrderLineData : BusinessObject
     }
     public Int16 getOperation() 
     {
-        return (Int16)((getPrimalMember(TypeCode.Int16, m_operation, null, true)));
+        return (Int16)getPrimalMember(TypeCode.Int16, m_operation, null, true);
     }
     public bool hasOperation() 
     {
@@ -36,7 +36,7 @@ public class LinkedOrderLineData : BusinessObject
     }
     public DateTime getPlannedDeliveryDate() 
     {
-        return (DateTime)((getPrimalMember(TypeCode.DateTime, m_plannedDeliveryDate, null, true)));
+        return (DateTime)getPrimalMember(TypeCode.DateTime, m_plannedDeliveryDate, null, true);
     }
     public bool hasPlannedDeliveryDate() 
     {
@@ -44,7 +44,7 @@ public class LinkedOrderLineData : BusinessObject
     }
     public DateTime getChangedDeliveryDate() 
     {
-        return (DateTime)((getPrimalMember(TypeCode.DateTime, m_changedDeliveryDate, null, true)));
+        return (DateTime)getPrimalMember(TypeCode.DateTime, m_changedDeliveryDate, null, true);
     }
     public bool hasChangedDeliveryDate() 
     {
@@ -52,7 +52,7 @@ public class LinkedOrderLineData : BusinessObject
     }
     public DateTime getConfirmedDeliveryDate() 
     {
-        return (DateTime)((getPrimalMember(TypeCode.DateTime, m_confirmedDeliveryDate, null, true)));
+        return (DateTime)getPrimalMember(TypeCode.DateTime, m_confirmedDeliveryDate, null, true);
     }
     public bool hasConfirmedDeliveryDate() 
     {

@@ -66,7 +66,7 @@ public class ProductionOrders : BusinessObject
     }
     public String getProductionOrder() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_productionOrder, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_productionOrder, null, true);
     }
     public bool hasProductionOrder() 
     {
@@ -74,7 +74,7 @@ public class ProductionOrders : BusinessObject
     }
     public String getItem() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_item, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_item, null, true);
     }
     public bool hasItem() 
     {
@@ -82,7 +82,7 @@ public class ProductionOrders : BusinessObject
     }
     public Byte getOrderStatus() 
     {
-        return (Byte)((getPrimalMember(TypeCode.Byte, m_orderStatus, null, true)));
+        return (Byte)getPrimalMember(TypeCode.Byte, m_orderStatus, null, true);
     }
     public bool hasOrderStatus() 
     {
@@ -90,7 +90,7 @@ public class ProductionOrders : BusinessObject
     }
     public String getRouting() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_routing, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_routing, null, true);
     }
     public bool hasRouting() 
     {
@@ -98,7 +98,7 @@ public class ProductionOrders : BusinessObject
     }
     public Double getOrderQuantity() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_orderQuantity, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_orderQuantity, null, true);
     }
     public bool hasOrderQuantity() 
     {
@@ -106,7 +106,7 @@ public class ProductionOrders : BusinessObject
     }
     public Double getDeliveredQuantity() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_deliveredQuantity, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_deliveredQuantity, null, true);
     }
     public bool hasDeliveredQuantity() 
     {
@@ -114,7 +114,7 @@ public class ProductionOrders : BusinessObject
     }
     public Double getQuantityRejected() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_quantityRejected, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_quantityRejected, null, true);
     }
     public bool hasQuantityRejected() 
     {
@@ -122,7 +122,7 @@ public class ProductionOrders : BusinessObject
     }
     public DateTime getDeliveryDate() 
     {
-        return (DateTime)((getPrimalMember(TypeCode.DateTime, m_deliveryDate, null, true)));
+        return (DateTime)getPrimalMember(TypeCode.DateTime, m_deliveryDate, null, true);
     }
     public bool hasDeliveryDate() 
     {
@@ -130,7 +130,7 @@ public class ProductionOrders : BusinessObject
     }
     public DateTime getRequestedDeliveryDate() 
     {
-        return (DateTime)((getPrimalMember(TypeCode.DateTime, m_requestedDeliveryDate, null, true)));
+        return (DateTime)getPrimalMember(TypeCode.DateTime, m_requestedDeliveryDate, null, true);
     }
     public bool hasRequestedDeliveryDate() 
     {
@@ -138,7 +138,7 @@ public class ProductionOrders : BusinessObject
     }
     public String getWarehouse() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_warehouse, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_warehouse, null, true);
     }
     public bool hasWarehouse() 
     {
@@ -146,7 +146,7 @@ public class ProductionOrders : BusinessObject
     }
     public String getPlanner() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_planner, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_planner, null, true);
     }
     public bool hasPlanner() 
     {
@@ -154,7 +154,7 @@ public class ProductionOrders : BusinessObject
     }
     public String getEnterpriseUnit() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_enterpriseUnit, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_enterpriseUnit, null, true);
     }
     public bool hasEnterpriseUnit() 
     {
@@ -162,7 +162,7 @@ public class ProductionOrders : BusinessObject
     }
     public String getPlanWarehouse() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_planWarehouse, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_planWarehouse, null, true);
     }
     public bool hasPlanWarehouse() 
     {
@@ -170,7 +170,7 @@ public class ProductionOrders : BusinessObject
     }
     public Double getAnticipatedQuantity() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_anticipatedQuantity, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_anticipatedQuantity, null, true);
     }
     public bool hasAnticipatedQuantity() 
     {
@@ -178,7 +178,7 @@ public class ProductionOrders : BusinessObject
     }
     public String getCluster() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_cluster, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_cluster, null, true);
     }
     public bool hasCluster() 
     {

@@ -44,7 +44,7 @@ public class SICEstimatedAndActualMaterialCosts : BusinessObject
     }
     public Int16 getPosition() 
     {
-        return (Int16)((getPrimalMember(TypeCode.Int16, m_position, null, true)));
+        return (Int16)getPrimalMember(TypeCode.Int16, m_position, null, true);
     }
     public bool hasPosition() 
     {
@@ -52,7 +52,7 @@ public class SICEstimatedAndActualMaterialCosts : BusinessObject
     }
     public Int16 getOperation() 
     {
-        return (Int16)((getPrimalMember(TypeCode.Int16, m_operation, null, true)));
+        return (Int16)getPrimalMember(TypeCode.Int16, m_operation, null, true);
     }
     public bool hasOperation() 
     {
@@ -60,7 +60,7 @@ public class SICEstimatedAndActualMaterialCosts : BusinessObject
     }
     public String getItem() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_item, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_item, null, true);
     }
     public bool hasItem() 
     {
@@ -68,7 +68,7 @@ public class SICEstimatedAndActualMaterialCosts : BusinessObject
     }
     public Double getEstimatedQuantity() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_estimatedQuantity, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_estimatedQuantity, null, true);
     }
     public bool hasEstimatedQuantity() 
     {
@@ -76,7 +76,7 @@ public class SICEstimatedAndActualMaterialCosts : BusinessObject
     }
     public String getWarehouse() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_warehouse, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_warehouse, null, true);
     }
     public bool hasWarehouse() 
     {
@@ -84,7 +84,7 @@ public class SICEstimatedAndActualMaterialCosts : BusinessObject
     }
     public Double getIssuedQuantity() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_issuedQuantity, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_issuedQuantity, null, true);
     }
     public bool hasIssuedQuantity() 
     {
@@ -92,7 +92,7 @@ public class SICEstimatedAndActualMaterialCosts : BusinessObject
     }
     public Double getSubcontractedQuantity() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_subcontractedQuantity, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_subcontractedQuantity, null, true);
     }
     public bool hasSubcontractedQuantity() 
     {
@@ -100,7 +100,7 @@ public class SICEstimatedAndActualMaterialCosts : BusinessObject
     }
     public Double getNetQuantity() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_netQuantity, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_netQuantity, null, true);
     }
     public bool hasNetQuantity() 
     {
@@ -108,7 +108,7 @@ public class SICEstimatedAndActualMaterialCosts : BusinessObject
     }
     public Double getScrapPercentage() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_scrapPercentage, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_scrapPercentage, null, true);
     }
     public bool hasScrapPercentage() 
     {
@@ -116,7 +116,7 @@ public class SICEstimatedAndActualMaterialCosts : BusinessObject
     }
     public Double getScrapQuantity() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_scrapQuantity, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_scrapQuantity, null, true);
     }
     public bool hasScrapQuantity() 
     {
@@ -124,7 +124,7 @@ public class SICEstimatedAndActualMaterialCosts : BusinessObject
     }
     public Double getWarehouseIssuedQuantity() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_warehouseIssuedQuantity, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_warehouseIssuedQuantity, null, true);
     }
     public bool hasWarehouseIssuedQuantity() 
     {
@@ -132,7 +132,7 @@ public class SICEstimatedAndActualMaterialCosts : BusinessObject
     }
     public String getPlanWarehouse() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_planWarehouse, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_planWarehouse, null, true);
     }
     public bool hasPlanWarehouse() 
     {

@@ -52,7 +52,7 @@ public class GenericRouting : BusinessObject
     }
     public String getWorkCenter() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_workCenter, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_workCenter, null, true);
     }
     public bool hasWorkCenter() 
     {
@@ -60,7 +60,7 @@ public class GenericRouting : BusinessObject
     }
     public DateTime getExpiryDate() 
     {
-        return (DateTime)((getPrimalMember(TypeCode.DateTime, m_expiryDate, null, true)));
+        return (DateTime)getPrimalMember(TypeCode.DateTime, m_expiryDate, null, true);
     }
     public bool hasExpiryDate() 
     {
@@ -68,7 +68,7 @@ public class GenericRouting : BusinessObject
     }
     public Byte getFixedDuration() 
     {
-        return (Byte)((getPrimalMember(TypeCode.Byte, m_fixedDuration, null, true)));
+        return (Byte)getPrimalMember(TypeCode.Byte, m_fixedDuration, null, true);
     }
     public bool hasFixedDuration() 
     {
@@ -76,7 +76,7 @@ public class GenericRouting : BusinessObject
     }
     public Int32 getFixedSetupTime() 
     {
-        return (Int32)((getPrimalMember(TypeCode.Int32, m_fixedSetupTime, null, true)));
+        return (Int32)getPrimalMember(TypeCode.Int32, m_fixedSetupTime, null, true);
     }
     public bool hasFixedSetupTime() 
     {
@@ -84,7 +84,7 @@ public class GenericRouting : BusinessObject
     }
     public DateTime getEffectiveDate() 
     {
-        return (DateTime)((getPrimalMember(TypeCode.DateTime, m_effectiveDate, null, true)));
+        return (DateTime)getPrimalMember(TypeCode.DateTime, m_effectiveDate, null, true);
     }
     public bool hasEffectiveDate() 
     {
@@ -92,7 +92,7 @@ public class GenericRouting : BusinessObject
     }
     public String getManufacturedItem() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_manufacturedItem, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_manufacturedItem, null, true);
     }
     public bool hasManufacturedItem() 
     {
@@ -100,7 +100,7 @@ public class GenericRouting : BusinessObject
     }
     public Int16 getOperation() 
     {
-        return (Int16)((getPrimalMember(TypeCode.Int16, m_operation, null, true)));
+        return (Int16)getPrimalMember(TypeCode.Int16, m_operation, null, true);
     }
     public bool hasOperation() 
     {
@@ -108,7 +108,7 @@ public class GenericRouting : BusinessObject
     }
     public Double getProductionPercentage() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_productionPercentage, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_productionPercentage, null, true);
     }
     public bool hasProductionPercentage() 
     {
@@ -116,7 +116,7 @@ public class GenericRouting : BusinessObject
     }
     public Double getPlannedProductionTime() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_plannedProductionTime, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_plannedProductionTime, null, true);
     }
     public bool hasPlannedProductionTime() 
     {
@@ -124,7 +124,7 @@ public class GenericRouting : BusinessObject
     }
     public Int32 getSequenceNumber() 
     {
-        return (Int32)((getPrimalMember(TypeCode.Int32, m_sequenceNumber, null, true)));
+        return (Int32)getPrimalMember(TypeCode.Int32, m_sequenceNumber, null, true);
     }
     public bool hasSequenceNumber() 
     {
@@ -132,7 +132,7 @@ public class GenericRouting : BusinessObject
     }
     public Byte getTransferBatch100() 
     {
-        return (Byte)((getPrimalMember(TypeCode.Byte, m_transferBatch100, null, true)));
+        return (Byte)getPrimalMember(TypeCode.Byte, m_transferBatch100, null, true);
     }
     public bool hasTransferBatch100() 
     {
@@ -140,7 +140,7 @@ public class GenericRouting : BusinessObject
     }
     public Double getTransferBatchQuantity() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_transferBatchQuantity, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_transferBatchQuantity, null, true);
     }
     public bool hasTransferBatchQuantity() 
     {
@@ -148,7 +148,7 @@ public class GenericRouting : BusinessObject
     }
     public String getTaskDescription() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_taskDescription, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_taskDescription, null, true);
     }
     public bool hasTaskDescription() 
     {
@@ -156,7 +156,7 @@ public class GenericRouting : BusinessObject
     }
     public Byte getTimeUnit() 
     {
-        return (Byte)((getPrimalMember(TypeCode.Byte, m_timeUnit, null, true)));
+        return (Byte)getPrimalMember(TypeCode.Byte, m_timeUnit, null, true);
     }
     public bool hasTimeUnit() 
     {
@@ -164,7 +164,7 @@ public class GenericRouting : BusinessObject
     }
     public Double getTransferDelay() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_transferDelay, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_transferDelay, null, true);
     }
     public bool hasTransferDelay() 
     {
@@ -172,7 +172,7 @@ public class GenericRouting : BusinessObject
     }
     public String getEnterpriseUnit() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_enterpriseUnit, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_enterpriseUnit, null, true);
     }
     public bool hasEnterpriseUnit() 
     {

@@ -58,7 +58,7 @@ public class ItemProductionData : BusinessObject
     }
     public String getItem() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_item, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_item, null, true);
     }
     public bool hasItem() 
     {
@@ -66,7 +66,7 @@ public class ItemProductionData : BusinessObject
     }
     public Byte getOrderQuantityDependentRouting() 
     {
-        return (Byte)((getPrimalMember(TypeCode.Byte, m_orderQuantityDependentRouting, null, true)));
+        return (Byte)getPrimalMember(TypeCode.Byte, m_orderQuantityDependentRouting, null, true);
     }
     public bool hasOrderQuantityDependentRouting() 
     {
@@ -74,7 +74,7 @@ public class ItemProductionData : BusinessObject
     }
     public Double getOrderLeadTime() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_orderLeadTime, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_orderLeadTime, null, true);
     }
     public bool hasOrderLeadTime() 
     {
@@ -82,7 +82,7 @@ public class ItemProductionData : BusinessObject
     }
     public String getRoutingCode() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_routingCode, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_routingCode, null, true);
     }
     public bool hasRoutingCode() 
     {
@@ -90,7 +90,7 @@ public class ItemProductionData : BusinessObject
     }
     public String getDescription() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_description, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_description, null, true);
     }
     public bool hasDescription() 
     {
@@ -98,7 +98,7 @@ public class ItemProductionData : BusinessObject
     }
     public Double getRoutingQuantity() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_routingQuantity, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_routingQuantity, null, true);
     }
     public bool hasRoutingQuantity() 
     {
@@ -106,7 +106,7 @@ public class ItemProductionData : BusinessObject
     }
     public String getStdRoutingCode() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_stdRoutingCode, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_stdRoutingCode, null, true);
     }
     public bool hasStdRoutingCode() 
     {
@@ -114,7 +114,7 @@ public class ItemProductionData : BusinessObject
     }
     public Double getRoutingUnit() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_routingUnit, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_routingUnit, null, true);
     }
     public bool hasRoutingUnit() 
     {
@@ -122,7 +122,7 @@ public class ItemProductionData : BusinessObject
     }
     public Byte getItemType() 
     {
-        return (Byte)((getPrimalMember(TypeCode.Byte, m_itemType, null, true)));
+        return (Byte)getPrimalMember(TypeCode.Byte, m_itemType, null, true);
     }
     public bool hasItemType() 
     {
@@ -130,7 +130,7 @@ public class ItemProductionData : BusinessObject
     }
     public String getCurrency() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_currency, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_currency, null, true);
     }
     public bool hasCurrency() 
     {
@@ -138,7 +138,7 @@ public class ItemProductionData : BusinessObject
     }
     public Double getEstimatedCostPrice() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_estimatedCostPrice, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_estimatedCostPrice, null, true);
     }
     public bool hasEstimatedCostPrice() 
     {
@@ -146,7 +146,7 @@ public class ItemProductionData : BusinessObject
     }
     public String getCostItem() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_costItem, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_costItem, null, true);
     }
     public bool hasCostItem() 
     {
@@ -154,7 +154,7 @@ public class ItemProductionData : BusinessObject
     }
     public String getCluster() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_cluster, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_cluster, null, true);
     }
     public bool hasCluster() 
     {
@@ -162,7 +162,7 @@ public class ItemProductionData : BusinessObject
     }
     public String getEnterpriseUnit() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_enterpriseUnit, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_enterpriseUnit, null, true);
     }
     public bool hasEnterpriseUnit() 
     {
@@ -170,7 +170,7 @@ public class ItemProductionData : BusinessObject
     }
     public Byte getDefaultSupplySource() 
     {
-        return (Byte)((getPrimalMember(TypeCode.Byte, m_defaultSupplySource, null, true)));
+        return (Byte)getPrimalMember(TypeCode.Byte, m_defaultSupplySource, null, true);
     }
     public bool hasDefaultSupplySource() 
     {

@@ -34,7 +34,7 @@ public class Routing : BusinessObject
     }
     public String getManufacturedItem() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_manufacturedItem, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_manufacturedItem, null, true);
     }
     public bool hasManufacturedItem() 
     {
@@ -42,7 +42,7 @@ public class Routing : BusinessObject
     }
     public String getRoutingCode() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_routingCode, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_routingCode, null, true);
     }
     public bool hasRoutingCode() 
     {
@@ -50,7 +50,7 @@ public class Routing : BusinessObject
     }
     public String getRoutingDescription() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_routingDescription, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_routingDescription, null, true);
     }
     public bool hasRoutingDescription() 
     {
@@ -58,7 +58,7 @@ public class Routing : BusinessObject
     }
     public Byte getStandardRouting() 
     {
-        return (Byte)((getPrimalMember(TypeCode.Byte, m_standardRouting, null, true)));
+        return (Byte)getPrimalMember(TypeCode.Byte, m_standardRouting, null, true);
     }
     public bool hasStandardRouting() 
     {
@@ -66,7 +66,7 @@ public class Routing : BusinessObject
     }
     public Double getRoutingUnit() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_routingUnit, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_routingUnit, null, true);
     }
     public bool hasRoutingUnit() 
     {

@@ -64,7 +64,7 @@ public class RoutingOperations : BusinessObject
     }
     public Int16 getOperation() 
     {
-        return (Int16)((getPrimalMember(TypeCode.Int16, m_operation, null, true)));
+        return (Int16)getPrimalMember(TypeCode.Int16, m_operation, null, true);
     }
     public bool hasOperation() 
     {
@@ -72,7 +72,7 @@ public class RoutingOperations : BusinessObject
     }
     public Int32 getSequenceNumber() 
     {
-        return (Int32)((getPrimalMember(TypeCode.Int32, m_sequenceNumber, null, true)));
+        return (Int32)getPrimalMember(TypeCode.Int32, m_sequenceNumber, null, true);
     }
     public bool hasSequenceNumber() 
     {
@@ -80,7 +80,7 @@ public class RoutingOperations : BusinessObject
     }
     public Int16 getTask() 
     {
-        return (Int16)((getPrimalMember(TypeCode.Int16, m_task, null, true)));
+        return (Int16)getPrimalMember(TypeCode.Int16, m_task, null, true);
     }
     public bool hasTask() 
     {
@@ -88,7 +88,7 @@ public class RoutingOperations : BusinessObject
     }
     public String getWorkCenter() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_workCenter, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_workCenter, null, true);
     }
     public bool hasWorkCenter() 
     {
@@ -96,7 +96,7 @@ public class RoutingOperations : BusinessObject
     }
     public Int32 getFixedSetupTime() 
     {
-        return (Int32)((getPrimalMember(TypeCode.Int32, m_fixedSetupTime, null, true)));
+        return (Int32)getPrimalMember(TypeCode.Int32, m_fixedSetupTime, null, true);
     }
     public bool hasFixedSetupTime() 
     {
@@ -104,7 +104,7 @@ public class RoutingOperations : BusinessObject
     }
     public Double getSetupTime() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_setupTime, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_setupTime, null, true);
     }
     public bool hasSetupTime() 
     {
@@ -112,7 +112,7 @@ public class RoutingOperations : BusinessObject
     }
     public Double getCycleTime() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_cycleTime, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_cycleTime, null, true);
     }
     public bool hasCycleTime() 
     {
@@ -120,7 +120,7 @@ public class RoutingOperations : BusinessObject
     }
     public Byte getTransferBatch100() 
     {
-        return (Byte)((getPrimalMember(TypeCode.Byte, m_transferBatch100, null, true)));
+        return (Byte)getPrimalMember(TypeCode.Byte, m_transferBatch100, null, true);
     }
     public bool hasTransferBatch100() 
     {
@@ -128,7 +128,7 @@ public class RoutingOperations : BusinessObject
     }
     public Double getTransferBatchQuantity() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_transferBatchQuantity, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_transferBatchQuantity, null, true);
     }
     public bool hasTransferBatchQuantity() 
     {
@@ -136,7 +136,7 @@ public class RoutingOperations : BusinessObject
     }
     public DateTime getEffectiveDate() 
     {
-        return (DateTime)((getPrimalMember(TypeCode.DateTime, m_effectiveDate, null, true)));
+        return (DateTime)getPrimalMember(TypeCode.DateTime, m_effectiveDate, null, true);
     }
     public bool hasEffectiveDate() 
     {
@@ -144,7 +144,7 @@ public class RoutingOperations : BusinessObject
     }
     public DateTime getExpiryDate() 
     {
-        return (DateTime)((getPrimalMember(TypeCode.DateTime, m_expiryDate, null, true)));
+        return (DateTime)getPrimalMember(TypeCode.DateTime, m_expiryDate, null, true);
     }
     public bool hasExpiryDate() 
     {
@@ -152,7 +152,7 @@ public class RoutingOperations : BusinessObject
     }
     public Double getScrapQuantity() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_scrapQuantity, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_scrapQuantity, null, true);
     }
     public bool hasScrapQuantity() 
     {
@@ -160,7 +160,7 @@ public class RoutingOperations : BusinessObject
     }
     public Double getYieldPercentage() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_yieldPercentage, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_yieldPercentage, null, true);
     }
     public bool hasYieldPercentage() 
     {
@@ -168,7 +168,7 @@ public class RoutingOperations : BusinessObject
     }
     public String getManufacturedItem() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_manufacturedItem, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_manufacturedItem, null, true);
     }
     public bool hasManufacturedItem() 
     {
@@ -176,7 +176,7 @@ public class RoutingOperations : BusinessObject
     }
     public String getRoutingCode() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_routingCode, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_routingCode, null, true);
     }
     public bool hasRoutingCode() 
     {
@@ -184,7 +184,7 @@ public class RoutingOperations : BusinessObject
     }
     public Double getTransferDelay() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_transferDelay, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_transferDelay, null, true);
     }
     public bool hasTransferDelay() 
     {
@@ -192,7 +192,7 @@ public class RoutingOperations : BusinessObject
     }
     public Byte getTimeUnit() 
     {
-        return (Byte)((getPrimalMember(TypeCode.Byte, m_timeUnit, null, true)));
+        return (Byte)getPrimalMember(TypeCode.Byte, m_timeUnit, null, true);
     }
     public bool hasTimeUnit() 
     {
@@ -200,7 +200,7 @@ public class RoutingOperations : BusinessObject
     }
     public Byte getFixedDuration() 
     {
-        return (Byte)((getPrimalMember(TypeCode.Byte, m_fixedDuration, null, true)));
+        return (Byte)getPrimalMember(TypeCode.Byte, m_fixedDuration, null, true);
     }
     public bool hasFixedDuration() 
     {
@@ -208,7 +208,7 @@ public class RoutingOperations : BusinessObject
     }
     public String getTaskDescription() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_taskDescription, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_taskDescription, null, true);
     }
     public bool hasTaskDescription() 
     {
@@ -216,7 +216,7 @@ public class RoutingOperations : BusinessObject
     }
     public String getEnterpriseUnit() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_enterpriseUnit, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_enterpriseUnit, null, true);
     }
     public bool hasEnterpriseUnit() 
     {

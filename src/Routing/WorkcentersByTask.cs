@@ -26,7 +26,7 @@ public class WorkcentersByTask : BusinessObject
     }
     public String getWorkCenter() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_workCenter, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_workCenter, null, true);
     }
     public bool hasWorkCenter() 
     {
@@ -34,7 +34,7 @@ public class WorkcentersByTask : BusinessObject
     }
     public Int32 getFixedSetupTime() 
     {
-        return (Int32)((getPrimalMember(TypeCode.Int32, m_fixedSetupTime, null, true)));
+        return (Int32)getPrimalMember(TypeCode.Int32, m_fixedSetupTime, null, true);
     }
     public bool hasFixedSetupTime() 
     {
@@ -42,7 +42,7 @@ public class WorkcentersByTask : BusinessObject
     }
     public Double getCycleTime() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_cycleTime, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_cycleTime, null, true);
     }
     public bool hasCycleTime() 
     {

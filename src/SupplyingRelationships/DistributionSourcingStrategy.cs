@@ -28,7 +28,7 @@ public class DistributionSourcingStrategy : BusinessObject
     }
     public Double getPercentage() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_percentage, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_percentage, null, true);
     }
     public bool hasPercentage() 
     {
@@ -36,7 +36,7 @@ public class DistributionSourcingStrategy : BusinessObject
     }
     public String getReceivingItem() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_receivingItem, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_receivingItem, null, true);
     }
     public bool hasReceivingItem() 
     {
@@ -44,7 +44,7 @@ public class DistributionSourcingStrategy : BusinessObject
     }
     public Double getTotalPercentage() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_totalPercentage, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_totalPercentage, null, true);
     }
     public bool hasTotalPercentage() 
     {
@@ -52,7 +52,7 @@ public class DistributionSourcingStrategy : BusinessObject
     }
     public Byte getSourcingAllocation() 
     {
-        return (Byte)((getPrimalMember(TypeCode.Byte, m_sourcingAllocation, null, true)));
+        return (Byte)getPrimalMember(TypeCode.Byte, m_sourcingAllocation, null, true);
     }
     public bool hasSourcingAllocation() 
     {

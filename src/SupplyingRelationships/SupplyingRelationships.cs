@@ -74,7 +74,7 @@ public class SupplyingRelationships : BusinessObject
     }
     public String getReceivingCluster() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_receivingCluster, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_receivingCluster, null, true);
     }
     public bool hasReceivingCluster() 
     {
@@ -82,7 +82,7 @@ public class SupplyingRelationships : BusinessObject
     }
     public String getReceivingItem() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_receivingItem, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_receivingItem, null, true);
     }
     public bool hasReceivingItem() 
     {
@@ -90,7 +90,7 @@ public class SupplyingRelationships : BusinessObject
     }
     public Int16 getSequenceNumber() 
     {
-        return (Int16)((getPrimalMember(TypeCode.Int16, m_sequenceNumber, null, true)));
+        return (Int16)getPrimalMember(TypeCode.Int16, m_sequenceNumber, null, true);
     }
     public bool hasSequenceNumber() 
     {
@@ -98,7 +98,7 @@ public class SupplyingRelationships : BusinessObject
     }
     public Int16 getSupplyingCompany() 
     {
-        return (Int16)((getPrimalMember(TypeCode.Int16, m_supplyingCompany, null, true)));
+        return (Int16)getPrimalMember(TypeCode.Int16, m_supplyingCompany, null, true);
     }
     public bool hasSupplyingCompany() 
     {
@@ -106,7 +106,7 @@ public class SupplyingRelationships : BusinessObject
     }
     public String getSupplyingCluster() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_supplyingCluster, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_supplyingCluster, null, true);
     }
     public bool hasSupplyingCluster() 
     {
@@ -114,7 +114,7 @@ public class SupplyingRelationships : BusinessObject
     }
     public String getSupplyingItem() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_supplyingItem, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_supplyingItem, null, true);
     }
     public bool hasSupplyingItem() 
     {
@@ -122,7 +122,7 @@ public class SupplyingRelationships : BusinessObject
     }
     public Double getPercentage() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_percentage, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_percentage, null, true);
     }
     public bool hasPercentage() 
     {
@@ -130,7 +130,7 @@ public class SupplyingRelationships : BusinessObject
     }
     public Double getMinimumOrderQuantity() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_minimumOrderQuantity, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_minimumOrderQuantity, null, true);
     }
     public bool hasMinimumOrderQuantity() 
     {
@@ -138,7 +138,7 @@ public class SupplyingRelationships : BusinessObject
     }
     public Double getMaximumOrderQuantity() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_maximumOrderQuantity, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_maximumOrderQuantity, null, true);
     }
     public bool hasMaximumOrderQuantity() 
     {
@@ -146,7 +146,7 @@ public class SupplyingRelationships : BusinessObject
     }
     public Double getTransportTime() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_transportTime, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_transportTime, null, true);
     }
     public bool hasTransportTime() 
     {
@@ -154,7 +154,7 @@ public class SupplyingRelationships : BusinessObject
     }
     public Double getSupplyCost() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_supplyCost, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_supplyCost, null, true);
     }
     public bool hasSupplyCost() 
     {
@@ -162,7 +162,7 @@ public class SupplyingRelationships : BusinessObject
     }
     public Double getMinimumQuantity() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_minimumQuantity, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_minimumQuantity, null, true);
     }
     public bool hasMinimumQuantity() 
     {
@@ -170,7 +170,7 @@ public class SupplyingRelationships : BusinessObject
     }
     public Double getMaximumQuantity() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_maximumQuantity, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_maximumQuantity, null, true);
     }
     public bool hasMaximumQuantity() 
     {
@@ -178,7 +178,7 @@ public class SupplyingRelationships : BusinessObject
     }
     public DateTime getEffectiveDate() 
     {
-        return (DateTime)((getPrimalMember(TypeCode.DateTime, m_effectiveDate, null, true)));
+        return (DateTime)getPrimalMember(TypeCode.DateTime, m_effectiveDate, null, true);
     }
     public bool hasEffectiveDate() 
     {
@@ -186,7 +186,7 @@ public class SupplyingRelationships : BusinessObject
     }
     public DateTime getExpiryDate() 
     {
-        return (DateTime)((getPrimalMember(TypeCode.DateTime, m_expiryDate, null, true)));
+        return (DateTime)getPrimalMember(TypeCode.DateTime, m_expiryDate, null, true);
     }
     public bool hasExpiryDate() 
     {
@@ -194,7 +194,7 @@ public class SupplyingRelationships : BusinessObject
     }
     public String getReceivingItemGroup() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_receivingItemGroup, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_receivingItemGroup, null, true);
     }
     public bool hasReceivingItemGroup() 
     {
@@ -202,7 +202,7 @@ public class SupplyingRelationships : BusinessObject
     }
     public Byte getPlanLevel() 
     {
-        return (Byte)((getPrimalMember(TypeCode.Byte, m_planLevel, null, true)));
+        return (Byte)getPrimalMember(TypeCode.Byte, m_planLevel, null, true);
     }
     public bool hasPlanLevel() 
     {
@@ -210,7 +210,7 @@ public class SupplyingRelationships : BusinessObject
     }
     public String getReceivingItemCluster() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_receivingItemCluster, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_receivingItemCluster, null, true);
     }
     public bool hasReceivingItemCluster() 
     {
@@ -218,7 +218,7 @@ public class SupplyingRelationships : BusinessObject
     }
     public String getReceivingPlanItem() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_receivingPlanItem, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_receivingPlanItem, null, true);
     }
     public bool hasReceivingPlanItem() 
     {
@@ -226,7 +226,7 @@ public class SupplyingRelationships : BusinessObject
     }
     public String getWarehouse() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_warehouse, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_warehouse, null, true);
     }
     public bool hasWarehouse() 
     {
@@ -234,7 +234,7 @@ public class SupplyingRelationships : BusinessObject
     }
     public String getSupplyingWarehouse() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_supplyingWarehouse, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_supplyingWarehouse, null, true);
     }
     public bool hasSupplyingWarehouse() 
     {
@@ -242,7 +242,7 @@ public class SupplyingRelationships : BusinessObject
     }
     public String getSupplyingPlanItem() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_supplyingPlanItem, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_supplyingPlanItem, null, true);
     }
     public bool hasSupplyingPlanItem() 
     {
@@ -250,7 +250,7 @@ public class SupplyingRelationships : BusinessObject
     }
     public String getReceivingEnterpriseUnit() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_receivingEnterpriseUnit, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_receivingEnterpriseUnit, null, true);
     }
     public bool hasReceivingEnterpriseUnit() 
     {
@@ -258,7 +258,7 @@ public class SupplyingRelationships : BusinessObject
     }
     public String getSupplyingEnterpriseUnit() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_supplyingEnterpriseUnit, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_supplyingEnterpriseUnit, null, true);
     }
     public bool hasSupplyingEnterpriseUnit() 
     {
@@ -266,7 +266,7 @@ public class SupplyingRelationships : BusinessObject
     }
     public Byte getDefaultSupplySource() 
     {
-        return (Byte)((getPrimalMember(TypeCode.Byte, m_defaultSupplySource, null, true)));
+        return (Byte)getPrimalMember(TypeCode.Byte, m_defaultSupplySource, null, true);
     }
     public bool hasDefaultSupplySource() 
     {

@@ -36,7 +36,7 @@ public class WorkCenters : BusinessObject
     }
     public String getWorkCenter() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_workCenter, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_workCenter, null, true);
     }
     public bool hasWorkCenter() 
     {
@@ -44,7 +44,7 @@ public class WorkCenters : BusinessObject
     }
     public String getWorkCenterDescription() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_workCenterDescription, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_workCenterDescription, null, true);
     }
     public bool hasWorkCenterDescription() 
     {
@@ -52,7 +52,7 @@ public class WorkCenters : BusinessObject
     }
     public Double getNumberOfMachines() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_numberOfMachines, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_numberOfMachines, null, true);
     }
     public bool hasNumberOfMachines() 
     {
@@ -60,7 +60,7 @@ public class WorkCenters : BusinessObject
     }
     public Double getNumberOfOperators() 
     {
-        return (Double)((getPrimalMember(TypeCode.Double, m_numberOfOperators, null, true)));
+        return (Double)getPrimalMember(TypeCode.Double, m_numberOfOperators, null, true);
     }
     public bool hasNumberOfOperators() 
     {
@@ -68,7 +68,7 @@ public class WorkCenters : BusinessObject
     }
     public Byte getCriticalForPlanning() 
     {
-        return (Byte)((getPrimalMember(TypeCode.Byte, m_criticalForPlanning, null, true)));
+        return (Byte)getPrimalMember(TypeCode.Byte, m_criticalForPlanning, null, true);
     }
     public bool hasCriticalForPlanning() 
     {
@@ -76,7 +76,7 @@ public class WorkCenters : BusinessObject
     }
     public String getEnterpriseUnit() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_enterpriseUnit, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_enterpriseUnit, null, true);
     }
     public bool hasEnterpriseUnit() 
     {
@@ -84,7 +84,7 @@ public class WorkCenters : BusinessObject
     }
     public String getDepartmentCalendar() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_departmentCalendar, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_departmentCalendar, null, true);
     }
     public bool hasDepartmentCalendar() 
     {
@@ -92,7 +92,7 @@ public class WorkCenters : BusinessObject
     }
     public String getEnterpriseUnitCalendar() 
     {
-        return (String)((getPrimalMember(TypeCode.String, m_enterpriseUnitCalendar, null, true)));
+        return (String)getPrimalMember(TypeCode.String, m_enterpriseUnitCalendar, null, true);
     }
     public bool hasEnterpriseUnitCalendar() 
     {
