@@ -280,122 +280,122 @@ public class ProductionOrdersManager : BusinessObjectManager
 
 	public ProductionOrdersIterator listForSchedulerCF(string p_FromProductionOrder, string p_ToProductionOrder, string p_FromItem, string p_ToItem, byte p_FromOrderStatus, byte p_ToOrderStatus, short p_FromOperation, short p_ToOperation, byte p_FromOperationStatus, byte p_ToOperationStatus, string p_fromSetupClass, string p_toSetupClass, short p_FromPosition, short p_ToPosition, byte p_fromNettableWarehouse, byte p_toNettableWarehouse)
 	{
-		string[] dllparameters = {p_FromProductionOrder, p_ToProductionOrder, p_FromItem, p_ToItem, p_FromOrderStatus.ToString(), p_ToOrderStatus.ToString(), p_FromOperation.ToString(), p_ToOperation.ToString(), p_FromOperationStatus.ToString(), p_ToOperationStatus.ToString(), p_fromSetupClass, p_toSetupClass, p_FromPosition.ToString(), p_ToPosition.ToString(), p_fromNettableWarehouse.ToString(), p_toNettableWarehouse.ToString()};
-		return new ProductionOrdersIterator(queryByDllIterator(s_qbd_listForSchedulerCF, dllparameters, new BusinessObject[]{}));
+		string[] parameterValues = {p_FromProductionOrder, p_ToProductionOrder, p_FromItem, p_ToItem, p_FromOrderStatus.ToString(), p_ToOrderStatus.ToString(), p_FromOperation.ToString(), p_ToOperation.ToString(), p_FromOperationStatus.ToString(), p_ToOperationStatus.ToString(), p_fromSetupClass, p_toSetupClass, p_FromPosition.ToString(), p_ToPosition.ToString(), p_fromNettableWarehouse.ToString(), p_toNettableWarehouse.ToString()};
+		return new ProductionOrdersIterator(queryByDllIterator(s_qbd_listForSchedulerCF, parameterValues, new BusinessObject[]{}));
 
 	}
 
 
 	public ProductionOrdersIterator ListCompletedForPlanner(string p_FromProductionOrder, string p_ToProductionOrder, byte p_FromPlannedByPlanner, byte p_ToPlannedByPlanner, short p_Company)
 	{
-		string[] dllparameters = {p_FromProductionOrder, p_ToProductionOrder, p_FromPlannedByPlanner.ToString(), p_ToPlannedByPlanner.ToString(), p_Company.ToString()};
-		return new ProductionOrdersIterator(baanSqlQueryIterator(s_bsq_ListCompletedForPlanner, dllparameters));
+		string[] parameterValues = {p_FromProductionOrder, p_ToProductionOrder, p_FromPlannedByPlanner.ToString(), p_ToPlannedByPlanner.ToString(), p_Company.ToString()};
+		return new ProductionOrdersIterator(baanSqlQueryIterator(s_bsq_ListCompletedForPlanner, parameterValues));
 
 	}
 	public void addListCompletedForPlanner(string p_FromProductionOrder, string p_ToProductionOrder, byte p_FromPlannedByPlanner, byte p_ToPlannedByPlanner, short p_Company)
 	{
-		string[] dllparameters = {p_FromProductionOrder, p_ToProductionOrder, p_FromPlannedByPlanner.ToString(), p_ToPlannedByPlanner.ToString(), p_Company.ToString()};
-		addBaanSqlQuery(s_bsq_ListCompletedForPlanner, dllparameters);
+		string[] parameterValues = {p_FromProductionOrder, p_ToProductionOrder, p_FromPlannedByPlanner.ToString(), p_ToPlannedByPlanner.ToString(), p_Company.ToString()};
+		addBaanSqlQuery(s_bsq_ListCompletedForPlanner, parameterValues);
 	}
 
 	public LinkedOrderLineDataIterator ListLinkedOrderLineDataFromPlanner(string p_ProductionOrder)
 	{
-		string[] dllparameters = {p_ProductionOrder};
-		return new LinkedOrderLineDataIterator(baanSqlQueryIterator(s_bsq_ListLinkedOrderLineDataFromPlanner, dllparameters));
+		string[] parameterValues = {p_ProductionOrder};
+		return new LinkedOrderLineDataIterator(baanSqlQueryIterator(s_bsq_ListLinkedOrderLineDataFromPlanner, parameterValues));
 
 	}
 	public void addListLinkedOrderLineDataFromPlanner(string p_ProductionOrder)
 	{
-		string[] dllparameters = {p_ProductionOrder};
-		addBaanSqlQuery(s_bsq_ListLinkedOrderLineDataFromPlanner, dllparameters);
+		string[] parameterValues = {p_ProductionOrder};
+		addBaanSqlQuery(s_bsq_ListLinkedOrderLineDataFromPlanner, parameterValues);
 	}
 
 	public ProductionPlanning ShowOperation(string p_ProductionOrder, short p_Operation)
 	{
-		string[] dllparameters = {p_ProductionOrder, p_Operation.ToString()};
-		BusinessObject businessobject = baanSqlQueryBusinessObject(s_bsq_ShowOperation, dllparameters);
+		string[] parameterValues = {p_ProductionOrder, p_Operation.ToString()};
+		BusinessObject businessobject = baanSqlQueryBusinessObject(s_bsq_ShowOperation, parameterValues);
 		return businessobject==null? null : new ProductionPlanning(businessobject);
 	}
 	public void addShowOperation(string p_ProductionOrder, short p_Operation)
 	{
-		string[] dllparameters = {p_ProductionOrder, p_Operation.ToString()};
-		addBaanSqlQuery(s_bsq_ShowOperation, dllparameters);
+		string[] parameterValues = {p_ProductionOrder, p_Operation.ToString()};
+		addBaanSqlQuery(s_bsq_ShowOperation, parameterValues);
 	}
 
 	public ProductionOrders Show(string p_ProductionOrder)
 	{
-		string[] dllparameters = {p_ProductionOrder};
-		BusinessObject businessobject = baanSqlQueryBusinessObject(s_bsq_Show, dllparameters);
+		string[] parameterValues = {p_ProductionOrder};
+		BusinessObject businessobject = baanSqlQueryBusinessObject(s_bsq_Show, parameterValues);
 		return businessobject==null? null : new ProductionOrders(businessobject);
 	}
 	public void addShow(string p_ProductionOrder)
 	{
-		string[] dllparameters = {p_ProductionOrder};
-		addBaanSqlQuery(s_bsq_Show, dllparameters);
+		string[] parameterValues = {p_ProductionOrder};
+		addBaanSqlQuery(s_bsq_Show, parameterValues);
 	}
 
 	public ProductionOrdersIterator ListForPlanner(string p_FromProductionOrder, string p_ToProductionOrder, byte p_FromPlannedByPlanner, byte p_ToPlannedByPlanner, short p_Company)
 	{
-		string[] dllparameters = {p_FromProductionOrder, p_ToProductionOrder, p_FromPlannedByPlanner.ToString(), p_ToPlannedByPlanner.ToString(), p_Company.ToString()};
-		return new ProductionOrdersIterator(baanSqlQueryIterator(s_bsq_ListForPlanner, dllparameters));
+		string[] parameterValues = {p_FromProductionOrder, p_ToProductionOrder, p_FromPlannedByPlanner.ToString(), p_ToPlannedByPlanner.ToString(), p_Company.ToString()};
+		return new ProductionOrdersIterator(baanSqlQueryIterator(s_bsq_ListForPlanner, parameterValues));
 
 	}
 	public void addListForPlanner(string p_FromProductionOrder, string p_ToProductionOrder, byte p_FromPlannedByPlanner, byte p_ToPlannedByPlanner, short p_Company)
 	{
-		string[] dllparameters = {p_FromProductionOrder, p_ToProductionOrder, p_FromPlannedByPlanner.ToString(), p_ToPlannedByPlanner.ToString(), p_Company.ToString()};
-		addBaanSqlQuery(s_bsq_ListForPlanner, dllparameters);
+		string[] parameterValues = {p_FromProductionOrder, p_ToProductionOrder, p_FromPlannedByPlanner.ToString(), p_ToPlannedByPlanner.ToString(), p_Company.ToString()};
+		addBaanSqlQuery(s_bsq_ListForPlanner, parameterValues);
 	}
 
 	public ProductionOrdersIterator listForSchedulerNetChange(string p_FromProductionOrder, string p_ToProductionOrder, string p_FromItem, string p_ToItem, byte p_FromOrderStatus, byte p_ToOrderStatus, short p_FromOperation, short p_ToOperation, byte p_FromOperationStatus, byte p_ToOperationStatus, short p_FromPosition, short p_ToPosition, byte p_fromNettableWarehouse, byte p_toNettableWarehouse, string p_fromWorkCenter, string p_toWorkCenter)
 	{
-		string[] dllparameters = {p_FromProductionOrder, p_ToProductionOrder, p_FromItem, p_ToItem, p_FromOrderStatus.ToString(), p_ToOrderStatus.ToString(), p_FromOperation.ToString(), p_ToOperation.ToString(), p_FromOperationStatus.ToString(), p_ToOperationStatus.ToString(), p_FromPosition.ToString(), p_ToPosition.ToString(), p_fromNettableWarehouse.ToString(), p_toNettableWarehouse.ToString(), p_fromWorkCenter, p_toWorkCenter};
-		return new ProductionOrdersIterator(queryByDllIterator(s_qbd_listForSchedulerNetChange, dllparameters, new BusinessObject[]{}));
+		string[] parameterValues = {p_FromProductionOrder, p_ToProductionOrder, p_FromItem, p_ToItem, p_FromOrderStatus.ToString(), p_ToOrderStatus.ToString(), p_FromOperation.ToString(), p_ToOperation.ToString(), p_FromOperationStatus.ToString(), p_ToOperationStatus.ToString(), p_FromPosition.ToString(), p_ToPosition.ToString(), p_fromNettableWarehouse.ToString(), p_toNettableWarehouse.ToString(), p_fromWorkCenter, p_toWorkCenter};
+		return new ProductionOrdersIterator(queryByDllIterator(s_qbd_listForSchedulerNetChange, parameterValues, new BusinessObject[]{}));
 
 	}
 
 
 	public ProductionOrdersIterator listForScheduler(string p_FromProductionOrder, string p_ToProductionOrder, string p_FromItem, string p_ToItem, byte p_FromOrderStatus, byte p_ToOrderStatus, short p_FromOperation, short p_ToOperation, byte p_FromOperationStatus, byte p_ToOperationStatus, short p_FromPosition, short p_ToPosition, byte p_fromNettableWarehouse, byte p_toNettableWarehouse)
 	{
-		string[] dllparameters = {p_FromProductionOrder, p_ToProductionOrder, p_FromItem, p_ToItem, p_FromOrderStatus.ToString(), p_ToOrderStatus.ToString(), p_FromOperation.ToString(), p_ToOperation.ToString(), p_FromOperationStatus.ToString(), p_ToOperationStatus.ToString(), p_FromPosition.ToString(), p_ToPosition.ToString(), p_fromNettableWarehouse.ToString(), p_toNettableWarehouse.ToString()};
-		return new ProductionOrdersIterator(queryByDllIterator(s_qbd_listForScheduler, dllparameters, new BusinessObject[]{}));
+		string[] parameterValues = {p_FromProductionOrder, p_ToProductionOrder, p_FromItem, p_ToItem, p_FromOrderStatus.ToString(), p_ToOrderStatus.ToString(), p_FromOperation.ToString(), p_ToOperation.ToString(), p_FromOperationStatus.ToString(), p_ToOperationStatus.ToString(), p_FromPosition.ToString(), p_ToPosition.ToString(), p_fromNettableWarehouse.ToString(), p_toNettableWarehouse.ToString()};
+		return new ProductionOrdersIterator(queryByDllIterator(s_qbd_listForScheduler, parameterValues, new BusinessObject[]{}));
 
 	}
 
 
 	public SICEstimatedAndActualMaterialCostsIterator ListSICEstMatlForPlanner(string p_ProductionOrder, short p_Company)
 	{
-		string[] dllparameters = {p_ProductionOrder, p_Company.ToString()};
-		return new SICEstimatedAndActualMaterialCostsIterator(baanSqlQueryIterator(s_bsq_ListSICEstMatlForPlanner, dllparameters));
+		string[] parameterValues = {p_ProductionOrder, p_Company.ToString()};
+		return new SICEstimatedAndActualMaterialCostsIterator(baanSqlQueryIterator(s_bsq_ListSICEstMatlForPlanner, parameterValues));
 
 	}
 	public void addListSICEstMatlForPlanner(string p_ProductionOrder, short p_Company)
 	{
-		string[] dllparameters = {p_ProductionOrder, p_Company.ToString()};
-		addBaanSqlQuery(s_bsq_ListSICEstMatlForPlanner, dllparameters);
+		string[] parameterValues = {p_ProductionOrder, p_Company.ToString()};
+		addBaanSqlQuery(s_bsq_ListSICEstMatlForPlanner, parameterValues);
 	}
 
 	public ProductionPlanningIterator ListOperationForPlanner(string p_ProductionOrder, short p_Company)
 	{
-		string[] dllparameters = {p_ProductionOrder, p_Company.ToString()};
-		return new ProductionPlanningIterator(baanSqlQueryIterator(s_bsq_ListOperationForPlanner, dllparameters));
+		string[] parameterValues = {p_ProductionOrder, p_Company.ToString()};
+		return new ProductionPlanningIterator(baanSqlQueryIterator(s_bsq_ListOperationForPlanner, parameterValues));
 
 	}
 	public void addListOperationForPlanner(string p_ProductionOrder, short p_Company)
 	{
-		string[] dllparameters = {p_ProductionOrder, p_Company.ToString()};
-		addBaanSqlQuery(s_bsq_ListOperationForPlanner, dllparameters);
+		string[] parameterValues = {p_ProductionOrder, p_Company.ToString()};
+		addBaanSqlQuery(s_bsq_ListOperationForPlanner, parameterValues);
 	}
 
 	public EstimatedAndActualMaterialCostsIterator ListEstMatlForPlanner(string p_ProductionOrder, byte p_FromPlannedByPlanner, byte p_ToPlannedByPlanner, short p_Company)
 	{
-		string[] dllparameters = {p_ProductionOrder, p_FromPlannedByPlanner.ToString(), p_ToPlannedByPlanner.ToString(), p_Company.ToString()};
-		return new EstimatedAndActualMaterialCostsIterator(baanSqlQueryIterator(s_bsq_ListEstMatlForPlanner, dllparameters));
+		string[] parameterValues = {p_ProductionOrder, p_FromPlannedByPlanner.ToString(), p_ToPlannedByPlanner.ToString(), p_Company.ToString()};
+		return new EstimatedAndActualMaterialCostsIterator(baanSqlQueryIterator(s_bsq_ListEstMatlForPlanner, parameterValues));
 
 	}
 	public void addListEstMatlForPlanner(string p_ProductionOrder, byte p_FromPlannedByPlanner, byte p_ToPlannedByPlanner, short p_Company)
 	{
-		string[] dllparameters = {p_ProductionOrder, p_FromPlannedByPlanner.ToString(), p_ToPlannedByPlanner.ToString(), p_Company.ToString()};
-		addBaanSqlQuery(s_bsq_ListEstMatlForPlanner, dllparameters);
+		string[] parameterValues = {p_ProductionOrder, p_FromPlannedByPlanner.ToString(), p_ToPlannedByPlanner.ToString(), p_Company.ToString()};
+		addBaanSqlQuery(s_bsq_ListEstMatlForPlanner, parameterValues);
 	}
 	protected override Type[] getBusinessObjectTypes()
 	{
