@@ -197,17 +197,16 @@ public class ProductionOrdersManager : BusinessObjectManager
 		sublayouts[3] = new BusinessObjectManager.BaanSqlQuerySubLayoutSpec(layout, true, s_bsq_ListLinkedOrderLineDataFromPlanner, true, true);
 		s_bsq_ListForPlanner.layoutDef.setSubLayouts(sublayouts);
 
-		BusinessObjectManager.BaanSqlQuerySubLayoutSpec[] sublayouts2;
-		sublayouts2 = new BusinessObjectManager.BaanSqlQuerySubLayoutSpec[4];
+		sublayouts = new BusinessObjectManager.BaanSqlQuerySubLayoutSpec[4];
 		layout = new BusinessObjectManager.BaanSqlQueryLayoutSpec("tisfc010", false);
-		sublayouts2[0] = new BusinessObjectManager.BaanSqlQuerySubLayoutSpec(layout, true, s_bsq_ListOperationForPlanner, true, true);
+		sublayouts[0] = new BusinessObjectManager.BaanSqlQuerySubLayoutSpec(layout, true, s_bsq_ListOperationForPlanner, true, true);
 		layout = new BusinessObjectManager.BaanSqlQueryLayoutSpec("ticst001", false);
-		sublayouts2[1] = new BusinessObjectManager.BaanSqlQuerySubLayoutSpec(layout, true, s_bsq_ListEstMatlForPlanner, true, true);
+		sublayouts[1] = new BusinessObjectManager.BaanSqlQuerySubLayoutSpec(layout, true, s_bsq_ListEstMatlForPlanner, true, true);
 		layout = new BusinessObjectManager.BaanSqlQueryLayoutSpec("whinp100", false);
-		sublayouts2[2] = new BusinessObjectManager.BaanSqlQuerySubLayoutSpec(layout, true, s_bsq_ListSICEstMatlForPlanner, true, true);
+		sublayouts[2] = new BusinessObjectManager.BaanSqlQuerySubLayoutSpec(layout, true, s_bsq_ListSICEstMatlForPlanner, true, true);
 		layout = new BusinessObjectManager.BaanSqlQueryLayoutSpec("tdpur402", false);
-		sublayouts2[3] = new BusinessObjectManager.BaanSqlQuerySubLayoutSpec(layout, true, s_bsq_ListLinkedOrderLineDataFromPlanner, true, true);
-		s_bsq_ListCompletedForPlanner.layoutDef.setSubLayouts(sublayouts2);
+		sublayouts[3] = new BusinessObjectManager.BaanSqlQuerySubLayoutSpec(layout, true, s_bsq_ListLinkedOrderLineDataFromPlanner, true, true);
+		s_bsq_ListCompletedForPlanner.layoutDef.setSubLayouts(sublayouts);
 
 
 		
@@ -236,45 +235,43 @@ public class ProductionOrdersManager : BusinessObjectManager
 
 		s_qbd_listForSchedulerNetChange = new BusinessObjectManager.QueryByDllSpec("listForSchedulerNetChange", "otiboidll100010", "tiboidll100010.listforschedulernetchange", null, "elements", Type.GetType("ProductionOrders"));
 
-		BusinessObjectManager.QueryByDllParameterSpec[] qbdparameters2;
-		qbdparameters2 = new BusinessObjectManager.QueryByDllParameterSpec[16];
-		qbdparameters2[0] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "FromProductionOrder", "string", "9");
-		qbdparameters2[1] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "ToProductionOrder", "string", "9");
-		qbdparameters2[2] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "FromItem", "string", "47");
-		qbdparameters2[3] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "ToItem", "string", "47");
-		qbdparameters2[4] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "FromOrderStatus", "ui1", null);
-		qbdparameters2[5] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "ToOrderStatus", "ui1", null);
-		qbdparameters2[6] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "FromOperation", "i2", null);
-		qbdparameters2[7] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "ToOperation", "i2", null);
-		qbdparameters2[8] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "FromOperationStatus", "ui1", null);
-		qbdparameters2[9] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "ToOperationStatus", "ui1", null);
-		qbdparameters2[10] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "FromPosition", "i2", null);
-		qbdparameters2[11] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "ToPosition", "i2", null);
-		qbdparameters2[12] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "fromNettableWarehouse", "ui1", null);
-		qbdparameters2[13] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "toNettableWarehouse", "ui1", null);
-		qbdparameters2[14] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "fromWorkCenter", "string", "6");
-		qbdparameters2[15] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "toWorkCenter", "string", "6");
-		s_qbd_listForSchedulerNetChange.setParameters(qbdparameters2);
+		qbdparameters = new BusinessObjectManager.QueryByDllParameterSpec[16];
+		qbdparameters[0] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "FromProductionOrder", "string", "9");
+		qbdparameters[1] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "ToProductionOrder", "string", "9");
+		qbdparameters[2] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "FromItem", "string", "47");
+		qbdparameters[3] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "ToItem", "string", "47");
+		qbdparameters[4] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "FromOrderStatus", "ui1", null);
+		qbdparameters[5] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "ToOrderStatus", "ui1", null);
+		qbdparameters[6] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "FromOperation", "i2", null);
+		qbdparameters[7] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "ToOperation", "i2", null);
+		qbdparameters[8] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "FromOperationStatus", "ui1", null);
+		qbdparameters[9] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "ToOperationStatus", "ui1", null);
+		qbdparameters[10] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "FromPosition", "i2", null);
+		qbdparameters[11] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "ToPosition", "i2", null);
+		qbdparameters[12] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "fromNettableWarehouse", "ui1", null);
+		qbdparameters[13] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "toNettableWarehouse", "ui1", null);
+		qbdparameters[14] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "fromWorkCenter", "string", "6");
+		qbdparameters[15] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "toWorkCenter", "string", "6");
+		s_qbd_listForSchedulerNetChange.setParameters(qbdparameters);
 
 		s_qbd_listForScheduler = new BusinessObjectManager.QueryByDllSpec("listForScheduler", "otiboidll100010", "tiboidll100010.listforscheduler", null, "elements", Type.GetType("ProductionOrders"));
 
-		BusinessObjectManager.QueryByDllParameterSpec[] qbdparameters3;
-		qbdparameters3 = new BusinessObjectManager.QueryByDllParameterSpec[14];
-		qbdparameters3[0] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "FromProductionOrder", "string", "9");
-		qbdparameters3[1] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "ToProductionOrder", "string", "9");
-		qbdparameters3[2] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "FromItem", "string", "47");
-		qbdparameters3[3] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "ToItem", "string", "47");
-		qbdparameters3[4] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "FromOrderStatus", "ui1", null);
-		qbdparameters3[5] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "ToOrderStatus", "ui1", null);
-		qbdparameters3[6] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "FromOperation", "i2", null);
-		qbdparameters3[7] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "ToOperation", "i2", null);
-		qbdparameters3[8] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "FromOperationStatus", "ui1", null);
-		qbdparameters3[9] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "ToOperationStatus", "ui1", null);
-		qbdparameters3[10] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "FromPosition", "i2", null);
-		qbdparameters3[11] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "ToPosition", "i2", null);
-		qbdparameters3[12] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "fromNettableWarehouse", "ui1", null);
-		qbdparameters3[13] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "toNettableWarehouse", "ui1", null);
-		s_qbd_listForScheduler.setParameters(qbdparameters3);
+		qbdparameters = new BusinessObjectManager.QueryByDllParameterSpec[14];
+		qbdparameters[0] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "FromProductionOrder", "string", "9");
+		qbdparameters[1] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "ToProductionOrder", "string", "9");
+		qbdparameters[2] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "FromItem", "string", "47");
+		qbdparameters[3] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "ToItem", "string", "47");
+		qbdparameters[4] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "FromOrderStatus", "ui1", null);
+		qbdparameters[5] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "ToOrderStatus", "ui1", null);
+		qbdparameters[6] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "FromOperation", "i2", null);
+		qbdparameters[7] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "ToOperation", "i2", null);
+		qbdparameters[8] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "FromOperationStatus", "ui1", null);
+		qbdparameters[9] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "ToOperationStatus", "ui1", null);
+		qbdparameters[10] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "FromPosition", "i2", null);
+		qbdparameters[11] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "ToPosition", "i2", null);
+		qbdparameters[12] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "fromNettableWarehouse", "ui1", null);
+		qbdparameters[13] = new BusinessObjectManager.QueryByDllParameterSpec(false, default(ScopeValue), "toNettableWarehouse", "ui1", null);
+		s_qbd_listForScheduler.setParameters(qbdparameters);
 
 	}
 
