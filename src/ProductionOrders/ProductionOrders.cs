@@ -23,7 +23,7 @@ public class ProductionOrders : BusinessObject
     private static String TAG_cluster = "clus";
     private static String TAG_productionPlanning = "tisfc010";
     private static String TAG_estimatedAndActualMaterialCosts = "ticst001";
-    private static String TAG_sICEstimatedAndActualMaterialCosts = "whinp100";
+    private static String TAG_sicEstimatedAndActualMaterialCosts = "whinp100";
     private static String TAG_linkedOrderLineData = "tdpur402";
     private static int m_productionOrder = 0;
     private static int m_item = 1;
@@ -42,15 +42,15 @@ public class ProductionOrders : BusinessObject
     private static int m_cluster = 14;
     private static int m_productionPlanning = 15;
     private static int m_estimatedAndActualMaterialCosts = 16;
-    private static int m_sICEstimatedAndActualMaterialCosts = 17;
+    private static int m_sicEstimatedAndActualMaterialCosts = 17;
     private static int m_linkedOrderLineData = 18;
     private static int v_productionPlanning = 0;
     private static int v_estimatedAndActualMaterialCosts = 1;
-    private static int v_sICEstimatedAndActualMaterialCosts = 2;
+    private static int v_sicEstimatedAndActualMaterialCosts = 2;
     private static int v_linkedOrderLineData = 3;
     private static int c_productionPlanning = 0;
     private static int c_estimatedAndActualMaterialCosts = 1;
-    private static int c_sICEstimatedAndActualMaterialCosts = 2;
+    private static int c_sicEstimatedAndActualMaterialCosts = 2;
     private static int c_linkedOrderLineData = 3;
     private static int s_memberCount = 19;
     private static int s_vectorCount = 4;
@@ -202,11 +202,11 @@ public class ProductionOrders : BusinessObject
     }
     public Int32 sizeSICEstimatedAndActualMaterialCosts() 
     {
-        return sizeVectorElements(v_sICEstimatedAndActualMaterialCosts);
+        return sizeVectorElements(v_sicEstimatedAndActualMaterialCosts);
     }
     public SICEstimatedAndActualMaterialCosts getSICEstimatedAndActualMaterialCostsAt(Int32 index) 
     {
-        return new SICEstimatedAndActualMaterialCosts(getMemberBusinessElementAtReference(v_sICEstimatedAndActualMaterialCosts, index));
+        return new SICEstimatedAndActualMaterialCosts(getMemberBusinessElementAtReference(v_sicEstimatedAndActualMaterialCosts, index));
     }
     public Int32 sizeLinkedOrderLineData() 
     {
@@ -222,7 +222,7 @@ public class ProductionOrders : BusinessObject
     static ProductionOrders() {
         s_typeElements[c_productionPlanning] = ProductionPlanning.initializeClass();
         s_typeElements[c_estimatedAndActualMaterialCosts] = EstimatedAndActualMaterialCosts.initializeClass();
-        s_typeElements[c_sICEstimatedAndActualMaterialCosts] = SICEstimatedAndActualMaterialCosts.initializeClass();
+        s_typeElements[c_sicEstimatedAndActualMaterialCosts] = SICEstimatedAndActualMaterialCosts.initializeClass();
         s_typeElements[c_linkedOrderLineData] = LinkedOrderLineData.initializeClass();
         setNames(Type.GetType(_TYPE_NAME), new String [] { _TAG_NAME, "ProductionOrders"});
         setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);
@@ -244,7 +244,7 @@ public class ProductionOrders : BusinessObject
         registerTagName(_TYPE_NAME, TAG_cluster, m_cluster, -1, -1);
         registerTagName(_TYPE_NAME, TAG_productionPlanning, m_productionPlanning, v_productionPlanning, c_productionPlanning);
         registerTagName(_TYPE_NAME, TAG_estimatedAndActualMaterialCosts, m_estimatedAndActualMaterialCosts, v_estimatedAndActualMaterialCosts, c_estimatedAndActualMaterialCosts);
-        registerTagName(_TYPE_NAME, TAG_sICEstimatedAndActualMaterialCosts, m_sICEstimatedAndActualMaterialCosts, v_sICEstimatedAndActualMaterialCosts, c_sICEstimatedAndActualMaterialCosts);
+        registerTagName(_TYPE_NAME, TAG_sicEstimatedAndActualMaterialCosts, m_sicEstimatedAndActualMaterialCosts, v_sicEstimatedAndActualMaterialCosts, c_sicEstimatedAndActualMaterialCosts);
         registerTagName(_TYPE_NAME, TAG_linkedOrderLineData, m_linkedOrderLineData, v_linkedOrderLineData, c_linkedOrderLineData);
     }
 }
