@@ -113,7 +113,8 @@ namespace OpenWorld.Adapter.Boi
                 depth += nesting(t);
             }
 
-            if (split(clauses["SELECT"], ",").Any(item => item.Count == 0))
+            var items = split(clauses["SELECT"], ",");
+            if (items.Any(item => item.Count == 0))
                 throw new ArgumentException("The SELECT list has an empty item.");
             var from = split(clauses["FROM"], ",").Where(f => f.Count > 0).Select(f => (alias: f[f.Count - 1].text, table: f[0].text)).ToList();
             var aliases = from.ToDictionary(f => f.alias, f => f.table);
@@ -143,7 +144,7 @@ namespace OpenWorld.Adapter.Boi
                 pending.RemoveAt(i);
                 i = -1;
             }
-            return rows.Select(r => select(clauses["SELECT"], r, main, aliases)).ToList();
+            return rows.Select(r => select(items, r, main, aliases)).ToList();
         }
 
         private static List<Dictionary<string, Dictionary<string, string>>> apply(Condition c, List<Dictionary<string, Dictionary<string, string>>> rows,
@@ -178,11 +179,11 @@ namespace OpenWorld.Adapter.Boi
             return result;
         }
 
-        private static Row select(List<Token> items, Dictionary<string, Dictionary<string, string>> tables, string main,
+        private static Row select(List<List<Token>> items, Dictionary<string, Dictionary<string, string>> tables, string main,
             Dictionary<string, string> aliases)
         {
             var row = new Row { tables = tables };
-            foreach (var item in split(items, ","))
+            foreach (var item in items)
             {
                 string text = item[0].text;
                 string all = item.Count == 1 && text == "*" ? main : text.EndsWith(".*") ? text.Substring(0, text.Length - 2) : null;
